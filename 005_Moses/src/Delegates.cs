@@ -1,0 +1,6 @@
+/// <summary>
+/// Parameterless event signatures; subscribers receive no sender or arguments.
+/// </summary>
+public delegate void DataCheckedHandler();
+
+public delegate void LogRefreshHandler();
