@@ -1,0 +1,60 @@
+-- Schema and seed rows of Moses.db; the build runs this script into Moses.db beside Moses.exe.
+-- Columns not in their INSERTs carry the defaults the reads need.
+CREATE TABLE T_Item (
+  ID INTEGER PRIMARY KEY AUTOINCREMENT,
+  ItemName TEXT NOT NULL, ItemType INTEGER, ItemDesc TEXT, ItemEmail TEXT, ItemHost TEXT,
+  ItemInterval INTEGER, ItemTimeUnit INTEGER, ItemLastCheck TEXT, ItemMore TEXT, ItemPingActive INTEGER,
+  ItemErrCodeSaved INTEGER NOT NULL DEFAULT 0,
+  LogErr INTEGER, LogSuc INTEGER, LogUseOwn INTEGER,
+  AlertMail INTEGER, AlertFile INTEGER, AlertWeb INTEGER, AlertTrigger INTEGER,
+  PingSend INTEGER, PingTime INTEGER, PingRespond INTEGER, ItemActive INTEGER,
+  EmailSubject TEXT, EmailBody TEXT, AlertLogTxt TEXT,
+  ServiceCheckActive INTEGER, ServicesSelected TEXT, SchedulerActive INTEGER, SchedulerSettings TEXT,
+  ItemURL TEXT, ItemFileURL TEXT, ItemURLOpenInBrowser INTEGER,
+  ItemSQLPort INTEGER, ItemDataBase INTEGER, ItemSQLActive INTEGER, ItemSQLQuery TEXT, ItemSQLUser TEXT,
+  ItemSQLPwd TEXT, ItemSQLDBName TEXT, ItemSQLServerName TEXT, ItemSQLiteFile TEXT,
+  TxtCheckActive INTEGER, TxtFileSearch TEXT, TxtTextSearch TEXT,
+  FTPActive INTEGER, FTPServer TEXT, FTPPort INTEGER, FTPUser TEXT, FTPPassword TEXT, FTPSearchStr TEXT, FTPPassiveMode INTEGER,
+  SearchFileActive INTEGER, SearchFileAttribute INTEGER, SearchFileDir TEXT, SearchFileString TEXT, SearchFileSizeKB TEXT,
+  SpaceCheckActive INTEGER, SpaceCheckURL TEXT, SpaceCheckDrive INTEGER, SpaceCheckUser TEXT, SpaceCheckPWD TEXT,
+  SpaceCheckLowerLimit INTEGER, SpaceCheckUnit INTEGER, SpaceCheckShowStat INTEGER,
+  ProcessCheckActive INTEGER, ProcessSelected TEXT,
+  EventCheckActive INTEGER, EventCheckApplication INTEGER, EventCheckSystem INTEGER, EventCheckError INTEGER,
+  EventCheckWarning INTEGER, EventCheckInformation INTEGER, EventCheckAge INTEGER, EventSearchText TEXT,
+  ItemMultiSQLActive INTEGER,
+  ItemMultiDataBase1 INTEGER, ItemMultiSQLPort1 INTEGER, ItemMultiSQLQuery1 TEXT, ItemMultiSQLUser1 TEXT, ItemMultiSQLPwd1 TEXT,
+  ItemMultiSQLServerName1 TEXT, ItemMultiSQLDBName1 TEXT, ItemMultiSQLiteFile1 TEXT,
+  ItemMultiDataBase2 INTEGER, ItemMultiSQLPort2 INTEGER, ItemMultiSQLQuery2 TEXT, ItemMultiSQLUser2 TEXT, ItemMultiSQLPwd2 TEXT,
+  ItemMultiSQLServerName2 TEXT, ItemMultiSQLDBName2 TEXT, ItemMultiSQLiteFile2 TEXT,
+  VMWareActive INTEGER, VMWareUser TEXT, VMWarePWD TEXT,
+  -- Added to older databases by DBQuery.UpdateDBToNewVersion when Settings.xml has DoDBUpdate 1.
+  VMWareLowerLimit INTEGER DEFAULT 0, VMWareLimitUnit INTEGER DEFAULT 0, VMWareSelectedDS VARCHAR
+);
+CREATE TABLE T_General (Name TEXT, Interval INTEGER, TimeUnit INTEGER, BackupPath TEXT,
+  ActiveOnlyFilter INTEGER NOT NULL DEFAULT 0, FilterPattern TEXT DEFAULT '', VersionNbr TEXT, Licensed INTEGER NOT NULL DEFAULT 0);
+CREATE TABLE T_FrmPosition (FrmName TEXT PRIMARY KEY, PositionX INTEGER, PositionY INTEGER, Width INTEGER, Height INTEGER);
+CREATE TABLE T_Network (User TEXT, Password TEXT);
+CREATE TABLE T_SMTP (SMTPServer TEXT, SFrom TEXT, STo TEXT, Subject TEXT, Message TEXT, Port INTEGER NOT NULL DEFAULT 25,
+  SUser TEXT, Password TEXT, SDomain TEXT);
+-- Times are text: T_Log as yyyy-MM-dd HH:mm:ss, T_LogStorage as Log_ writes them.
+CREATE TABLE T_Log (DateTime TEXT, Name TEXT, Host TEXT, Desc TEXT);
+CREATE TABLE T_LogStorage (DateTime TEXT, Name TEXT, Host TEXT, SpaceTotalAvailable INTEGER, SpaceFreeAvailable INTEGER);
+CREATE TABLE T_ErrCode (ErrCode INTEGER PRIMARY KEY, ErrText TEXT);
+
+INSERT INTO T_General VALUES ('moses', 60, 0, '', 0, '', 'V1.03', 0);
+INSERT INTO T_FrmPosition VALUES ('moses', 50, 50, 1000, 650);
+INSERT INTO T_FrmPosition VALUES ('network', 100, 100, 959, 595);
+
+-- Status texts of the error codes the checks set.
+INSERT INTO T_ErrCode VALUES
+  (1, 'Ping failed'), (2, 'Ping exception'), (3, 'Unknown host'), (4, 'Ping average response time too high'),
+  (5, 'Too little ping responses'), (6, 'No ping response'), (7, 'MSSQL connection failed'),
+  (8, 'SQL result set not empty'), (9, 'SQL result set empty'), (10, 'Oracle connection failed'),
+  (11, 'Text found in file'), (12, 'Text not found in file'), (13, 'Text file missing or no permission'),
+  (14, 'Text file in use or read error'), (15, 'Service not running'), (16, 'FTP connection failed'),
+  (17, 'FTP string found'), (18, 'FTP string not found'), (19, 'Service running'),
+  (30, 'Files found'), (31, 'File not found'), (32, 'File search exception'), (40, 'Ping successful'),
+  (50, 'Space check exception'), (51, 'Free space above or equal lower limit'), (52, 'Free space below lower limit'),
+  (53, 'Drive not found'), (60, 'Process running'), (61, 'Process not running'),
+  (70, 'Event found'), (71, 'Event not found'), (72, 'Event check exception'), (80, 'MySQL connection failed'),
+  (100, 'Datastore free space above or equal lower limit'), (101, 'Datastore free space below lower limit');
