@@ -247,6 +247,17 @@ namespace Moses
             this.cBoxSearchFileActive.UseVisualStyleBackColor = true;
             this.cBoxSearchFileActive.Visible = false;
             // 
+            // btnTestFileSearch
+            // 
+            this.btnTestFileSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnTestFileSearch.Location = new System.Drawing.Point(633, 60);
+            this.btnTestFileSearch.Name = "btnTestFileSearch";
+            this.btnTestFileSearch.Size = new System.Drawing.Size(98, 23);
+            this.btnTestFileSearch.TabIndex = 3;
+            this.btnTestFileSearch.Text = "Test search";
+            this.btnTestFileSearch.UseVisualStyleBackColor = true;
+            this.btnTestFileSearch.Click += new System.EventHandler(this.btnTestFileSearch_Click);
+            // 
             // tBoxSearchDir
             // 
             this.tBoxSearchDir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));

@@ -121,6 +121,32 @@ namespace Moses
             this.pictureBoxMSQLCheck.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBoxMSQLCheck_MouseClick);
             this.pictureBoxMSQLCheck.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxMSQLCheck_MouseMove);
             // 
+            // pBoxEditHQ
+            // 
+            this.pBoxEditHQ.Image = Moses.Properties.Resources.InfoRound16;
+            this.pBoxEditHQ.Location = new System.Drawing.Point(216, 41);
+            this.pBoxEditHQ.Name = "pBoxEditHQ";
+            this.pBoxEditHQ.Size = new System.Drawing.Size(16, 16);
+            this.pBoxEditHQ.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pBoxEditHQ.TabIndex = 1017;
+            this.pBoxEditHQ.TabStop = false;
+            this.pBoxEditHQ.Click += new System.EventHandler(this.pBoxEditHQ_Click);
+            this.pBoxEditHQ.MouseLeave += new System.EventHandler(this.pBoxEditHQ_MouseLeave);
+            this.pBoxEditHQ.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pBoxEditHQ_MouseMove);
+            // 
+            // pBoxEditMQ
+            // 
+            this.pBoxEditMQ.Image = Moses.Properties.Resources.InfoRound16;
+            this.pBoxEditMQ.Location = new System.Drawing.Point(216, 208);
+            this.pBoxEditMQ.Name = "pBoxEditMQ";
+            this.pBoxEditMQ.Size = new System.Drawing.Size(16, 16);
+            this.pBoxEditMQ.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pBoxEditMQ.TabIndex = 1016;
+            this.pBoxEditMQ.TabStop = false;
+            this.pBoxEditMQ.Click += new System.EventHandler(this.pBoxEditMQ_Click);
+            this.pBoxEditMQ.MouseLeave += new System.EventHandler(this.pBoxEditMQ_MouseLeave);
+            this.pBoxEditMQ.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pBoxEditMQ_MouseMove);
+            // 
             // btnPreviewQry
             // 
             this.btnPreviewQry.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
