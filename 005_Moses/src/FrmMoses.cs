@@ -217,18 +217,27 @@ namespace Moses
             dbq.SaveFilterData(general.ActiveOnlyFilter == 1, general.FilterPattern);
         }
 
+        /// <summary>
+        /// Shows a child form modal. FrmChoice and FrmBackup close themselves with Dispose, after
+        /// which Mono leaves this window disabled, so it is enabled again here.
+        /// </summary>
+        private void ShowFrm(Form frm)
+        {
+            using (frm)
+                frm.ShowDialog(this);
+            this.Enabled = true;
+        }
+
         #region menu
 
         private void globalSetupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmGlobalSetup frm = new FrmGlobalSetup())
-                frm.ShowDialog(this);
+            ShowFrm(new FrmGlobalSetup());
         }
 
         private void backupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmBackup frm = new FrmBackup())
-                frm.ShowDialog(this);
+            ShowFrm(new FrmBackup());
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -295,26 +304,22 @@ namespace Moses
 
         private void clearLogsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmChoice frm = new FrmChoice(coBoxLogs, "Clear logs", "Choose logs to clear", 1))
-                frm.ShowDialog(this);
+            ShowFrm(new FrmChoice(coBoxLogs, "Clear logs", "Choose logs to clear", 1));
         }
 
         private void exportLogsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmChoice frm = new FrmChoice(coBoxLogs, "Export logs", "Choose logs to export", 0))
-                frm.ShowDialog(this);
+            ShowFrm(new FrmChoice(coBoxLogs, "Export logs", "Choose logs to export", 0));
         }
 
         private void networkToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmNetwork frm = new FrmNetwork())
-                frm.ShowDialog(this);
+            ShowFrm(new FrmNetwork());
         }
 
         private void statisticsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (FrmStatistics frm = new FrmStatistics())
-                frm.ShowDialog(this);
+            ShowFrm(new FrmStatistics());
         }
 
         #endregion
