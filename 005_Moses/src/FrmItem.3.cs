@@ -250,7 +250,9 @@ namespace Moses
                 }
                 while (tabMain.TabPages.IndexOf(tabpage) != index);
             }
-            // select the new page
+            // select the new page; under Mono a page is only shown when the selected index
+            // changes, and the index may already point at the moved page, so it is cleared first
+            tabMain.SelectedIndex = -1;
             tabMain.SelectedTab = tabpage;
         }
 
@@ -266,10 +268,11 @@ namespace Moses
                 throw new ArgumentException("TabPages must be in the TabControls TabPageCollection.");
             int index1 = tabMain.TabPages.IndexOf(tp1);
             int index2 = tabMain.TabPages.IndexOf(tp2);
-            // Both indexes are read before either assignment, because after the first assignment
-            // IndexOf would no longer give the original positions.
-            tabMain.TabPages[index1] = tp2;
-            tabMain.TabPages[index2] = tp1;
+            // Both indexes are read before either move, because after the first move IndexOf would
+            // no longer give the original positions. Each page is removed and inserted at the
+            // other's place; assigning TabPages[index] replaces the page there under Mono.
+            tabMain.TabPages.Remove(tp1); tabMain.TabPages.Insert(index2, tp1);
+            tabMain.TabPages.Remove(tp2); tabMain.TabPages.Insert(index1, tp2);
         }
 
         #region Check Actions 
