@@ -35,6 +35,8 @@ namespace Moses
             this.toolStripSeparatorFile = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.itemsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.duplicateItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorItems = new System.Windows.Forms.ToolStripSeparator();
@@ -119,6 +121,8 @@ namespace Moses
             // 
             // New and Edit, which open the item dialog FrmItem, come with the item dialog.
             this.itemsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newItemToolStripMenuItem,
+            this.editItemToolStripMenuItem,
             this.deleteItemToolStripMenuItem,
             this.duplicateItemToolStripMenuItem,
             this.toolStripSeparatorItems,
@@ -128,6 +132,18 @@ namespace Moses
             this.deactivateAllToolStripMenuItem});
             this.itemsToolStripMenuItem.Name = "itemsToolStripMenuItem";
             this.itemsToolStripMenuItem.Text = "&Items";
+            // 
+            // newItemToolStripMenuItem
+            // 
+            this.newItemToolStripMenuItem.Name = "newItemToolStripMenuItem";
+            this.newItemToolStripMenuItem.Text = "New";
+            this.newItemToolStripMenuItem.Click += new System.EventHandler(this.newItemToolStripMenuItem_Click);
+            // 
+            // editItemToolStripMenuItem
+            // 
+            this.editItemToolStripMenuItem.Name = "editItemToolStripMenuItem";
+            this.editItemToolStripMenuItem.Text = "Edit";
+            this.editItemToolStripMenuItem.Click += new System.EventHandler(this.editItemToolStripMenuItem_Click);
             // 
             // deleteItemToolStripMenuItem
             // 
@@ -230,6 +246,7 @@ namespace Moses
             this.listViewItems.HideSelection = false;
             this.listViewItems.MultiSelect = false;
             this.listViewItems.Name = "listViewItems";
+            this.listViewItems.DoubleClick += new System.EventHandler(this.editItemToolStripMenuItem_Click);
             this.listViewItems.TabIndex = 1;
             this.listViewItems.UseCompatibleStateImageBehavior = false;
             this.listViewItems.View = System.Windows.Forms.View.Details;
@@ -383,6 +400,8 @@ namespace Moses
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorFile;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem itemsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem newItemToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deleteItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem duplicateItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorItems;

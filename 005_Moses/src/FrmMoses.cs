@@ -245,6 +245,28 @@ namespace Moses
             this.Close();
         }
 
+        private void newItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowFrm(new FrmItem(new Item_(), true));
+            ItemsReload();
+        }
+
+        /// <summary>
+        /// Edits a fresh copy of the selected item read from T_Item, so Cancel leaves the running
+        /// item as it was. The list is read again after any close, because Delete in the dialog
+        /// disposes it without a DialogResult.
+        /// </summary>
+        private void editItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Item_ item = GetSelectedItem();
+
+            if (item != null)
+            {
+                ShowFrm(new FrmItem(new Item_(item.ItemName), false));
+                ItemsReload();
+            }
+        }
+
         private void deleteItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Item_ item = GetSelectedItem();
