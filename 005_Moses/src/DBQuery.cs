@@ -1075,14 +1075,18 @@ namespace Moses
         {
             string qString = "";
 
+            if(itm.ItemSQLActive==1) qString = itm.ItemSQLQuery;
+            else if (itm.ItemMultiSQLActive == 1) 
+                if (itm.ItemMulti1 == 1) qString = itm.ItemMultiSQLQuery1;
+                else if (itm.ItemMulti2 == 1) qString = itm.ItemMultiSQLQuery2;
+
             try
             {
                 SQLiteDataReader myReader = null;
                 SQLiteCommand myCommand = sqliteCon.CreateCommand();
 
-                // Always uses ItemSQLQuery, whatever the multi settings, and trims no spaces. A
-                // null query throws here and gives null.
-                qString = itm.ItemSQLQuery.Replace("''", "'");
+                // Trims no spaces.
+                qString = qString.Replace("''", "'");
                 qString = qString.Replace("\r\n", " ");
                 
                 myCommand.CommandText = qString;

@@ -53,21 +53,21 @@ namespace Moses
                         // The result file is written only when mail alerts are on.
                         if (item.AlertMail == 1) item.CreateSQLiteResultFile(reader, filename, alertName);
                     }
-                    db.OracleCloseCon();
+                    db.SQLiteCloseCon();
 
                     // AlertTrigger 0 alerts when rows come back (code 8), 1 when none do (code 9);
                     // a null reader counts as no rows.
                     if (hasRows && (item.AlertMail == 1 && item.AlertTrigger == 0))
                     {
                         item.AttachmentStr = alertName;
-                        item.SetupDBMail(alertName, "$Name: Oracle Check", "$Desc\n\nFollowing result for $Host was generated during checks:");
+                        item.SetupDBMail(alertName, "$Name: SQLite Check", "$Desc\n\nFollowing result for $Host was generated during checks:");
                         item.ItemErrCode = 8;
                     }
 
                     if (!hasRows && (item.AlertMail == 1 && item.AlertTrigger == 1))
                     {
                         item.AttachmentStr = "";
-                        item.SetupDBMail(alertName, "$Name: Oracle Check", "$Desc\n\nFollowing query did not get any resultset:\n" + item.ItemSQLQuery);
+                        item.SetupDBMail(alertName, "$Name: SQLite Check", "$Desc\n\nFollowing query did not get any resultset:\n" + item.ItemSQLQuery);
                         item.ItemErrCode = 9;
                     }
                 }

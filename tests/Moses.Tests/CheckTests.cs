@@ -1,0 +1,227 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Moses;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+/// <summary>
+/// Each check runs as the timer runs it: TimerStart calls ItemChecks, whose thread runs the check and
+/// sets the item's status, which writes the log line and saves the status.
+/// </summary>
+public class CheckTests
+{
+    static string dir;
+
+    /// <summary>
+    /// A temporary working directory with Moses.db from Moses.sql plus the given SQL, opened by the
+    /// program's connection.
+    /// </summary>
+    static void WorkDir(params string[] sql)
+    {
+        dir = Path.Combine(Path.GetTempPath(), "moses-check-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        Exec(Path.Combine(dir, "Moses.db"), new[] { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Moses.sql")) }.Concat(sql).ToArray());
+        DBQuery dbq = DBQuery.GetInstance();
+        if (dbq.Con != null)
+            dbq.CloseConnection();
+        Directory.SetCurrentDirectory(dir);
+        dbq.OpenConnection();
+    }
+
+    static void Exec(string dbFile, params string[] sql)
+    {
+        using (SQLiteConnection con = new SQLiteConnection("Data Source=" + dbFile))
+        {
+            con.Open();
+            foreach (string s in sql)
+                new SQLiteCommand(s, con).ExecuteNonQuery();
+        }
+    }
+
+    /// <summary>
+    /// Starts the item's timer and waits, on a connection of its own, until the check has saved a status.
+    /// Returns the item and its log lines.
+    /// </summary>
+    static Tuple<Item_, string[]> Run(string name)
+    {
+        Item_ item = new Item_(name);
+        item.TimerStart();
+        try
+        {
+            using (SQLiteConnection con = new SQLiteConnection("Data Source=" + Path.Combine(dir, "Moses.db")))
+            {
+                con.Open();
+                SQLiteCommand saved = new SQLiteCommand("SELECT ItemErrCodeSaved FROM T_Item WHERE ItemName=@n", con);
+                saved.Parameters.AddWithValue("@n", name);
+                for (int i = 0; i < 300 && Convert.ToInt32(saved.ExecuteScalar()) == 0; i++)
+                    Thread.Sleep(100);
+                SQLiteCommand log = new SQLiteCommand("SELECT Desc FROM T_Log WHERE Name=@n ORDER BY rowid", con);
+                log.Parameters.AddWithValue("@n", name);
+                using (SQLiteDataReader r = log.ExecuteReader())
+                    return Tuple.Create(item, Enumerable.Range(0, int.MaxValue).TakeWhile(_ => r.Read()).Select(_ => r.GetString(0)).ToArray());
+            }
+        }
+        finally
+        {
+            item.TimerStop();
+        }
+    }
+
+    static void AssertRun(string name, int code, string log)
+    {
+        Tuple<Item_, string[]> run = Run(name);
+        Assert.Equal(code, run.Item1.ItemErrCode);
+        Assert.Equal(new[] { log }, run.Item2);
+    }
+
+    const string Item = "INSERT INTO T_Item (ItemName, ItemHost, ItemInterval, LogErr, LogSuc, ";
+
+    [Fact]
+    public void PingOfAHostThatAnswersSucceedsAndOfOneThatCannotBeReachedFails()
+    {
+        WorkDir(Item + "ItemPingActive) VALUES ('up', '127.0.0.1', 1, 1, 1, 1)",
+                Item + "ItemPingActive) VALUES ('down', 'moses-test.invalid', 1, 1, 1, 1)");
+
+        AssertRun("up", 40, "Ping successful");
+        AssertRun("down", 2, "Ping Exception raised");
+    }
+    [Fact]
+    public void TextCheckFindsTheTextInTheFileOrNot()
+    {
+        WorkDir();
+        string file = Path.Combine(dir, "app.log");
+        File.WriteAllText(file, "start\nDisk full on /var\nstop\n");
+        Exec(Path.Combine(dir, "Moses.db"),
+             Item + "TxtCheckActive, TxtFileSearch, TxtTextSearch) VALUES ('found', 'h', 1, 1, 1, 1, '" + file + "', 'disk FULL')",
+             Item + "TxtCheckActive, TxtFileSearch, TxtTextSearch) VALUES ('missing', 'h', 1, 1, 1, 1, '" + file + "', 'error')");
+
+        AssertRun("found", 11, "FOUND: Text \"disk FULL\" in file " + file);
+        AssertRun("missing", 12, "NOT FOUND: Text \"error\" in file " + file);
+    }
+
+    [Fact]
+    public void FileSearchMatchesNameAttributeAndSizeAndWritesTheFoundFilesToCsv()
+    {
+        WorkDir();
+        string search = Path.Combine(dir, "search");
+        Directory.CreateDirectory(Path.Combine(search, "sub"));
+        File.WriteAllText(Path.Combine(search, "sub", ".big.log"), new string('x', 3000));   // hidden, 3 KB
+        File.WriteAllText(Path.Combine(search, ".small.log"), "x");                          // hidden, too small
+        File.WriteAllText(Path.Combine(search, "plain.log"), new string('x', 3000));        // not hidden
+        File.WriteAllText(Path.Combine(search, ".big.txt"), new string('x', 3000));         // other name
+        Exec(Path.Combine(dir, "Moses.db"),
+             Item + "SearchFileActive, SearchFileDir, SearchFileString, SearchFileAttribute, SearchFileSizeKB) VALUES ('hidden', 'h', 1, 1, 1, 1, '" + search + "', 'log', 2, '2')",
+             Item + "SearchFileActive, SearchFileDir, SearchFileString, SearchFileAttribute, SearchFileSizeKB) VALUES ('readonly', 'h', 1, 1, 1, 1, '" + search + "', 'log', 3, '')");
+
+        AssertRun("hidden", 30, "1 Files FOUND - SearchStr: log");
+        Assert.Equal(new[] { Path.Combine(search, "sub", ".big.log"), "" }, File.ReadAllLines(Path.Combine(dir, "hidden.csv")));
+        AssertRun("readonly", 31, "File NOT FOUND - SearchStr: log");
+    }
+
+    /// <summary>
+    /// A SQLite file with a table of orders, two of them open, for the SQL checks.
+    /// </summary>
+    static string OrderDb(string name)
+    {
+        string file = Path.Combine(dir, name);
+        Exec(file, "CREATE TABLE orders (ID INTEGER, state TEXT)", "INSERT INTO orders VALUES (1, 'open'), (2, 'open'), (3, 'done')");
+        return file;
+    }
+
+    [Fact]
+    public void SQLiteCheckAlertsOnAResultOrOnNone()
+    {
+        WorkDir();
+        string db = OrderDb("orders.db");
+        // The SQLite check sets a status only for the alert mail it is asked for: rows (trigger 0) or none (1).
+        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLiteFile, ItemSQLQuery, AlertMail, AlertTrigger) VALUES ";
+        Exec(Path.Combine(dir, "Moses.db"),
+             item + "('rows', 'h', 1, 1, 1, 1, 2, '" + db + "', 'SELECT * FROM orders WHERE state=''open''', 1, 0)",
+             item + "('none', 'h', 1, 1, 1, 1, 2, '" + db + "', 'SELECT * FROM orders WHERE state=''lost''', 1, 1)");
+
+        AssertRun("rows", 8, "SQL result set not empty");
+        Assert.Equal(new[] { "ID;state;", "1;open;", "2;open;" }, File.ReadAllLines(Path.Combine(dir, "rows.csv")));
+        AssertRun("none", 9, "SQL result set empty");
+    }
+
+    [Fact]
+    public void OracleCheckGivesResultOrNone()
+    {
+        WorkDir();
+        string db = OrderDb("orcl.db");
+        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLQuery) VALUES ";
+        Exec(Path.Combine(dir, "Moses.db"),
+             item + "('rows', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + db + "', 'SELECT * FROM orders WHERE state=''open'';')",
+             item + "('none', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + db + "', 'SELECT * FROM orders WHERE state=''lost''')");
+
+        AssertRun("rows", 8, "SQL result set not empty");
+        AssertRun("none", 9, "SQL result set empty");
+    }
+
+    /// <summary>
+    /// Needs the MariaDB server on 127.0.0.1 with the database mosestest and the user moses/moses.
+    /// </summary>
+    [Fact]
+    public void MySQLCheckGivesResultOrNone()
+    {
+        using (MySqlConnection con = new MySqlConnection("server=127.0.0.1;uid=moses;password=moses;database=mosestest"))
+        {
+            con.Open();
+            new MySqlCommand("DROP TABLE IF EXISTS orders; CREATE TABLE orders (ID INT, state VARCHAR(10)); INSERT INTO orders VALUES (1, 'open'), (3, 'done');", con).ExecuteNonQuery();
+        }
+        WorkDir();
+        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLUser, ItemSQLQuery) VALUES ";
+        Exec(Path.Combine(dir, "Moses.db"),
+             item + "('rows', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM orders WHERE state=''open''')",
+             item + "('none', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM orders WHERE state=''lost''')");
+        // The password is stored salted, as the dialog saves it.
+        foreach (string name in new[] { "rows", "none" })
+        {
+            Item_ i = new Item_(name);
+            i.ItemSQLPwd = "moses";
+            Assert.True(i.SaveObjectData(false));
+        }
+
+        AssertRun("rows", 8, "SQL result set not empty");
+        AssertRun("none", 9, "SQL result set empty");
+    }
+
+    [Fact]
+    public void MultiSQLPutsTheHelpQueryValuesIntoTheMainQueryOnAnotherDatabase()
+    {
+        WorkDir();
+        string help = Path.Combine(dir, "help.db");
+        Exec(help, "CREATE TABLE wanted (OrderID INTEGER, tag TEXT)", "INSERT INTO wanted VALUES (2, 'a'), (3, 'a'), (9, 'b')");
+        string main = OrderDb("orders.db");
+        // Help query on the Oracle stand-in, main query on SQLite, whose check alerts on rows (trigger 0) or none (1).
+        string item = Item + "ItemMultiSQLActive, ItemMultiDataBase1, ItemMultiSQLServerName1, ItemMultiSQLDBName1, ItemMultiSQLQuery1, ItemMultiDataBase2, ItemMultiSQLiteFile2, ItemMultiSQLQuery2, AlertMail, AlertTrigger) VALUES ";
+        string mainQuery = "SELECT * FROM orders WHERE state=''open'' AND ID IN ({:OrderID:})";
+        Exec(Path.Combine(dir, "Moses.db"),
+             item + "('rows', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + help + "', 'SELECT OrderID FROM wanted WHERE tag=''a''', 2, '" + main + "', '" + mainQuery + "', 1, 0)",
+             item + "('none', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + help + "', 'SELECT OrderID FROM wanted WHERE tag=''b''', 2, '" + main + "', '" + mainQuery + "', 1, 1)");
+
+        AssertRun("rows", 8, "SQL result set not empty");
+        Assert.Equal(new[] { "ID;state;", "2;open;" }, File.ReadAllLines(Path.Combine(dir, "rows.csv")));
+        AssertRun("none", 9, "SQL result set empty");
+    }
+
+    [Fact]
+    public void VMWareDatastoreFreeSpaceIsCheckedAgainstTheLimitInGBAndPercent()
+    {
+        WorkDir();
+        long gb = 1024L * 1024 * 1024;
+        File.WriteAllText(Path.Combine(dir, "VimInventory.xml"), "<Inventory><Datacenter name='DC1'>" +
+            "<Datastore name='ds-big' capacity='" + 100 * gb + "' freeSpace='" + 60 * gb + "' />" +
+            "<Datastore name='ds-small' capacity='" + 100 * gb + "' freeSpace='" + 5 * gb + "' /></Datacenter></Inventory>");
+        string item = Item + "VMWareActive, VMWareSelectedDS, VMWareLowerLimit, VMWareLimitUnit) VALUES ";
+        Exec(Path.Combine(dir, "Moses.db"),
+             item + "('gb', 'esx', 1, 1, 1, 1, 'ds-big', 50, 0)",
+             item + "('percent', 'esx', 1, 1, 1, 1, 'ds-small', 10, 1)");
+
+        AssertRun("gb", 100, "VMWare disk space >= lower limit - Host: esx - Datastore: ds-big - Available: 100 GB - Free: 60 GB - Limit: 50 GB");
+        AssertRun("percent", 101, "VMWare disk space < lower limit - Host: esx - Datastore: ds-small - Available: 100 GB - Free: 5 GB - Limit: 10 %");
+    }
+}
