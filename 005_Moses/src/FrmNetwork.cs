@@ -289,6 +289,9 @@ namespace Moses
             // Loads the saved User and Password into the object that the credential boxes are
             // bound to.
             network.LoadObjectData();
+            // Mono does not pass the item's PropertyChanged on to the bound boxes, so they are
+            // read again here.
+            networkBindingSource.ResetBindings(false);
         }
 
         private void contextMenuDetailInformation_Click(object sender, EventArgs e)
