@@ -396,6 +396,9 @@ namespace Moses
         {
             this.Cursor = Cursors.WaitCursor;
             item.LoadFilesFromSearchDir(true);
+            // Mono's BindingSource does not pass the item's change on, so the grid reads the new
+            // table itself; the export takes the grid's table.
+            dataGridVFileResult.DataBindings["DataSource"].ReadValue();
             lblNbrOfFilesFound.Text = "Number of files: " + item.SearchFileNbrFound;
             // Export is offered only when the last search found at least one file.
             if (item.SearchFileNbrFound > 0) btnExportXLS.Enabled = true; else btnExportXLS.Enabled = false;
