@@ -170,13 +170,13 @@ public class CheckTests
         using (MySqlConnection con = new MySqlConnection("server=127.0.0.1;uid=moses;password=moses;database=mosestest"))
         {
             con.Open();
-            new MySqlCommand("DROP TABLE IF EXISTS orders; CREATE TABLE orders (ID INT, state VARCHAR(10)); INSERT INTO orders VALUES (1, 'open'), (3, 'done');", con).ExecuteNonQuery();
+            new MySqlCommand("DROP TABLE IF EXISTS test_orders; CREATE TABLE test_orders (ID INT, state VARCHAR(10)); INSERT INTO test_orders VALUES (1, 'open'), (3, 'done');", con).ExecuteNonQuery();
         }
         WorkDir();
         string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLUser, ItemSQLQuery) VALUES ";
         Exec(Path.Combine(dir, "Moses.db"),
-             item + "('rows', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM orders WHERE state=''open''')",
-             item + "('none', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM orders WHERE state=''lost''')");
+             item + "('rows', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM test_orders WHERE state=''open''')",
+             item + "('none', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM test_orders WHERE state=''lost''')");
         // The password is stored salted, as the dialog saves it.
         foreach (string name in new[] { "rows", "none" })
         {
