@@ -1,0 +1,164 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Moses;
+using Xunit;
+
+public class FrmItemTests
+{
+    /// <summary>
+    /// A temporary working directory with Moses.db from Moses.sql plus the given SQL, opened by the
+    /// program's connection.
+    /// </summary>
+    static void WorkDir(params string[] sql)
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "moses-item-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        using (SQLiteConnection con = new SQLiteConnection("Data Source=" + Path.Combine(dir, "Moses.db")))
+        {
+            con.Open();
+            foreach (string s in new[] { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Moses.sql")) }.Concat(sql))
+                new SQLiteCommand(s, con).ExecuteNonQuery();
+        }
+        DBQuery dbq = DBQuery.GetInstance();
+        if (dbq.Con != null)
+            dbq.CloseConnection();
+        Directory.SetCurrentDirectory(dir);
+        dbq.OpenConnection();
+    }
+
+    static object[] Row(string sql)
+    {
+        System.Data.DataTable dt = DBQuery.GetInstance().Read_DataTable(sql);
+        return dt.Rows.Count == 0 ? null : dt.Rows[0].ItemArray;
+    }
+
+    /// <summary>
+    /// Shows the dialog on a UI thread of its own, runs the steps on it and closes it. A message
+    /// box that comes up meanwhile is answered with the given result and its text recorded.
+    /// </summary>
+    static string OnDialog(Item_ item, bool newItem, Action<FrmItem> steps, DialogResult answer = DialogResult.OK)
+    {
+        string shown = null;
+        Exception error = null;
+        Thread ui = new Thread(() =>
+        {
+            System.Windows.Forms.Timer answering = new System.Windows.Forms.Timer { Interval = 100 };
+            answering.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.DialogResult = answer;
+                }
+            };
+            answering.Start();
+            try
+            {
+                FrmItem frm = new FrmItem(item, newItem);
+                frm.Show();
+                steps(frm);
+                frm.Dispose();
+            }
+            catch (Exception e) { error = e; }
+            answering.Dispose();
+        });
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        Assert.True(ui.Join(60000), "the dialog did not finish");
+        Assert.Null(error);
+        return shown;
+    }
+
+    static T Ctl<T>(Form frm, string name) where T : Control
+    {
+        return (T)frm.Controls.Find(name, true).Single();
+    }
+
+    [Fact]
+    public void ANewItemIsSavedThroughOkWithTheTabsOfItsType()
+    {
+        WorkDir();
+        DialogResult result = DialogResult.None;
+        string[][] pages = new string[11][];
+
+        OnDialog(new Item_(), true, frm =>
+        {
+            ComboBox type = Ctl<ComboBox>(frm, "coBoxItemType");
+            // Every type shows its own tab first, then the Alerts and Scheduler tabs.
+            for (int i = 10; i >= 0; i--)
+            {
+                type.SelectedIndex = i;
+                pages[i] = frm.tabMain.TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
+                Assert.True(frm.tabMain.TabPages[0].Visible);
+            }
+            type.SelectedIndex = 3;
+            Ctl<TextBox>(frm, "tBoxName").Text = "logfile";
+            Ctl<TextBox>(frm, "tBoxHost").Text = "127.0.0.1";
+            Ctl<TextBox>(frm, "tBoxSearchTxt").Text = "ERROR";
+            Ctl<Button>(frm, "btnOk").PerformClick();
+            result = frm.DialogResult;
+        });
+
+        Assert.Equal(new[] { "tabPing", "tabService", "tabSQL", "tabTextCheck", "tabFTP", "tabSearchFile", "tabSpaceCheck",
+                             "tabProcess", "tabEventCheck", "tabMultiSQLCheck", "tabVMWare" }, pages.Select(p => p[0]));
+        Assert.All(pages, p => Assert.Equal(new[] { "tabAlerts", "tabTimeTable" }, p.Skip(1)));
+        Assert.Equal(DialogResult.OK, result);
+        Assert.Equal(new object[] { 3L, "127.0.0.1", "ERROR", 1L, 0L },
+                     Row("SELECT ItemType, ItemHost, TxtTextSearch, TxtCheckActive, ItemPingActive FROM T_Item WHERE ItemName='logfile'"));
+    }
+
+    [Fact]
+    public void AnEditedItemIsSavedInPlace()
+    {
+        WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemPingActive) VALUES ('router', 0, 'old-host', 1)");
+
+        OnDialog(new Item_("router"), false, frm =>
+        {
+            Assert.Equal("old-host", Ctl<TextBox>(frm, "tBoxHost").Text);
+            Ctl<TextBox>(frm, "tBoxHost").Text = "127.0.0.1";
+            Ctl<Button>(frm, "btnOk").PerformClick();
+        });
+
+        Assert.Equal(new object[] { 1L, "127.0.0.1" }, Row("SELECT COUNT(*), MAX(ItemHost) FROM T_Item WHERE ItemName='router'"));
+    }
+
+    [Fact]
+    public void DeleteRemovesTheItemAfterConfirmationAndDisposesTheDialog()
+    {
+        WorkDir("INSERT INTO T_Item (ItemName, ItemType) VALUES ('old', 4)");
+        bool disposed = false;
+
+        string asked = OnDialog(new Item_("old"), false, frm =>
+        {
+            Ctl<Button>(frm, "btnDeleteItem").PerformClick();
+            disposed = frm.IsDisposed;
+        }, DialogResult.Yes);
+
+        Assert.Equal("Would you like to delete the whole entry?", asked);
+        Assert.True(disposed);
+        Assert.Null(Row("SELECT ID FROM T_Item WHERE ItemName='old'"));
+    }
+
+    [Fact]
+    public void AnEmptyNameIsRefusedWithTheItemsErrorText()
+    {
+        WorkDir();
+        DialogResult result = DialogResult.None;
+
+        string shown = OnDialog(new Item_(), true, frm =>
+        {
+            Ctl<TextBox>(frm, "tBoxHost").Text = "127.0.0.1";
+            Ctl<Button>(frm, "btnOk").PerformClick();
+            result = frm.DialogResult;
+        });
+
+        Assert.Equal("Name: Must not be empty", shown);
+        Assert.NotEqual(DialogResult.OK, result);
+        Assert.Null(Row("SELECT ID FROM T_Item"));
+    }
+}
