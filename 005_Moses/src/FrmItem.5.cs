@@ -603,6 +603,7 @@ namespace Moses
                 InitializeDataStoreSelection();
 
                 item.VMWareCheckDataStore(myDT, true);
+                lblVMWTestResult.Text = item.VMWareTestResult;
 
                 listViewVMWareDS.Refresh();
             }
