@@ -276,6 +276,9 @@ namespace Moses
                             // The connection stays closed after a restore, so the process is
                             // restarted to reopen the replaced file.
                             System.Windows.Forms.Application.Restart();
+                            // Under Mono this dialog's loop takes the quit message, which leaves
+                            // the main window's loop of the old process running; it ends here.
+                            Environment.Exit(0);
                         }
                         else noti.ShowText("Error Restore", "Restore failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
