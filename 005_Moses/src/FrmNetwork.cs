@@ -160,6 +160,7 @@ namespace Moses
             listBoxDetailDrive.Items.Clear();
 
             // Pinging first also fills ipAdress, which the MAC and disk queries below depend on.
+            ipAdress = "";
             if (PingHost(pcName))
             {
                 lblNetworkConnectivity.Text = "Device online " + pcName;
@@ -173,7 +174,7 @@ namespace Moses
                 lblNetworkConnectivity.ForeColor = System.Drawing.Color.Red;
             }
 
-            // ipAdress is non-empty only after at least one successful ping in this form.
+            // ipAdress is non-empty only when this host answered the ping.
             if (ipAdress.Length > 0)
                 space = GetDriveSpace(ipAdress);
 
@@ -228,11 +229,11 @@ namespace Moses
                     int ityp = 0;
 
                     EventLog eventLog;
-                    // An empty pcName opens the log of the local machine.
+                    // An empty pcName opens the log of the local machine, which is named ".".
                     if (radioBSystem.Checked)
-                        eventLog = new EventLog("System", pcName);
+                        eventLog = new EventLog("System", pcName.Length > 0 ? pcName : ".");
                     else
-                        eventLog = new EventLog("Application", pcName);
+                        eventLog = new EventLog("Application", pcName.Length > 0 ? pcName : ".");
 
                     EventLogEntryCollection logEntries = eventLog.Entries;
                     ityp = logEntries.Count;
@@ -426,8 +427,8 @@ namespace Moses
 
                 if (reply.Status == IPStatus.Success)
                 {
-                    // ipAdress is set only on a successful reply. After a failed ping it keeps the
-                    // value from the last host that answered.
+                    // ipAdress is set only on a successful reply; ShowHostDetails clears it before
+                    // each ping.
                     this.ipAdress = reply.Address.ToString();
                     result = true;
                 }

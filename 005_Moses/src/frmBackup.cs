@@ -299,7 +299,7 @@ namespace Moses
 
         /// <summary>
         /// The connection is closed around the copy so the file is not held open while it is read.
-        /// On failure the reopen is skipped and the connection stays closed.
+        /// On failure it is reopened as well.
         /// </summary>
         private bool copy_DB_File(string backup_file)
         {
@@ -320,6 +320,7 @@ namespace Moses
                 SystemLog_ sysLog = SystemLog_.GetInstance();
 
                 sysLog.WriteSysLog("Backup Error", this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString());
+                dbq.OpenConnection();
 
                 return false;
             }

@@ -203,7 +203,16 @@ public class LogsBackupNetworkTests
         Directory.CreateDirectory(Path.GetDirectoryName(backup));
         FrmBackup frmBackup = null;
 
-        List<string> shown = OnForm(() => frmBackup = new FrmBackup(), frm =>
+        // A folder that is not there: the backup fails and the database stays open.
+        List<string> shown = OnForm(() => new FrmBackup(), frm =>
+        {
+            Ctl<TextBox>(frm, "textBoxBackup").Text = Path.Combine(dir, "missing", "Moses.db");
+            Ctl<Button>(frm, "btnBackup").PerformClick();
+        });
+        Assert.Equal("Backup failed", shown.Last());
+        Assert.Equal(System.Data.ConnectionState.Open, DBQuery.GetInstance().Con.State);
+
+        shown = OnForm(() => frmBackup = new FrmBackup(), frm =>
         {
             Ctl<TextBox>(frm, "textBoxBackup").Text = backup;
             Ctl<Button>(frm, "btnBackup").PerformClick();
@@ -231,10 +240,10 @@ public class LogsBackupNetworkTests
         network.Password = "pa55word";
         network.SaveObjectData();
         Assert.NotEqual("pa55word", Column("SELECT Password FROM T_Network").Single());
-        bool pinged = false, unknown = true;
-        string ip = null;
+        bool pinged = false;
+        string ip = null, status = null;
 
-        OnForm(() => new FrmNetwork(), frm =>
+        List<string> shown = OnForm(() => new FrmNetwork(), frm =>
         {
             Assert.Equal("admin", Ctl<TextBox>(frm, "tBoxUser").Text);
             Assert.Equal("pa55word", Ctl<TextBox>(frm, "tBoxPWD").Text);
@@ -243,13 +252,18 @@ public class LogsBackupNetworkTests
             MethodInfo ping = typeof(FrmNetwork).GetMethod("PingHost", BindingFlags.NonPublic | BindingFlags.Instance);
             pinged = (bool)ping.Invoke(frm, new object[] { "127.0.0.1" });
             ip = (string)typeof(FrmNetwork).GetField("ipAdress", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-            unknown = (bool)ping.Invoke(frm, new object[] { "no-such-host.invalid" });
+            // A host that does not answer gets no details, not those of the host before.
+            typeof(FrmNetwork).GetMethod("ShowHostDetails", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { "no-such-host.invalid" });
+            status = Ctl<System.Windows.Forms.Label>(frm, "lblNetworkConnectivity").Text;
+            // With no host chosen, the event log is the local machine's.
+            Ctl<TabControl>(frm, "tabControl").SelectedIndex = 1;
             frm.Close();
         });
 
+        Assert.Empty(shown);
         Assert.True(pinged);
         Assert.Equal("127.0.0.1", ip);
-        Assert.False(unknown);
+        Assert.Equal("Device offline", status);
         Assert.Equal(new[] { "operator" }, Column("SELECT User FROM T_Network"));
         network.LoadObjectData();
         Assert.Equal("pa55word", network.Password);
