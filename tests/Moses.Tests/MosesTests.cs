@@ -15,7 +15,7 @@ public class MosesTests
 {
     /// <summary>
     /// Makes a temporary working directory with Moses.db from Moses.sql (then the given SQL) and
-    /// the shipped Settings.xml, and points the program's database connection at it.
+    /// the shipped Settings.xml, and opens the program's database connection and item list there.
     /// </summary>
     static string WorkDir(params string[] sql)
     {
@@ -33,6 +33,8 @@ public class MosesTests
         if (dbq.Con != null)
             dbq.CloseConnection();
         Directory.SetCurrentDirectory(dir);
+        dbq.OpenConnection();
+        ItemList_.GetInstance().AddItems();
         return dir;
     }
 
@@ -41,6 +43,7 @@ public class MosesTests
     /// </summary>
     static void RunProgram()
     {
+        DBQuery.GetInstance().CloseConnection();
         Exception error = null;
         Thread ui = new Thread(() =>
         {
@@ -75,7 +78,6 @@ public class MosesTests
         Assert.Contains("<DoDBUpdate>0</DoDBUpdate>", File.ReadAllText(settings));
         Assert.Equal(0, gs.DoDBUpdate);
         Assert.Equal("V1.04", gs.MosesVersionNbr);
-        DBQuery.GetInstance().OpenConnection();
         Assert.Equal("V1.04", Scalar("SELECT VersionNbr FROM T_General"));
         Assert.Equal(3L, Scalar("SELECT COUNT(*) FROM pragma_table_info('T_Item') WHERE name IN ('VMWareLowerLimit','VMWareLimitUnit','VMWareSelectedDS')"));
 
@@ -84,7 +86,6 @@ public class MosesTests
         RunProgram();
 
         Assert.Equal("V1.03", gs.MosesVersionNbr);
-        DBQuery.GetInstance().OpenConnection();
         Assert.Equal("V0.99", Scalar("SELECT VersionNbr FROM T_General"));
     }
 
@@ -92,7 +93,6 @@ public class MosesTests
     public void ItemsLoadFromTheDatabaseIntoTheItemList()
     {
         WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemInterval, ItemPingActive) VALUES ('router', 0, '127.0.0.1', 5, 1)");
-        DBQuery.GetInstance().OpenConnection();
         Item_ ftp = new Item_();
         ftp.ItemName = "ftp";
         ftp.ItemType = 4;
@@ -118,7 +118,6 @@ public class MosesTests
     {
         WorkDir("INSERT INTO T_Item (ItemName, LogUseOwn) VALUES ('own', 1)");
         DBQuery dbq = DBQuery.GetInstance();
-        dbq.OpenConnection();
         Log_ log = Log_.GetInstance();
         int refreshed = 0;
         LogRefreshHandler count = () => refreshed++;
