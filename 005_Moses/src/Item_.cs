@@ -643,9 +643,10 @@ namespace Moses
                 else
                 {
                     // Without the browser option the URL is only requested with a GET. The
-                    // response is fetched and not read.
+                    // response is not read, but closed, so the connection is free for the next alert.
                     WebRequest request = WebRequest.Create(itemURL);
                     WebResponse response = request.GetResponse();
+                    response.Close();
                 }
             }
             catch(Exception e)

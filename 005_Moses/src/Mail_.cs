@@ -69,7 +69,7 @@ namespace Moses
             catch (Exception ex)
             {
                 SystemLog_ log = SystemLog_.GetInstance();
-                log.WriteSysLog("Error sending mail: " + ex.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name + " Subject=" + subject);
+                log.WriteSysLog("Error sending mail: " + ex.Message + (ex.InnerException == null ? "" : " " + ex.InnerException.Message), this, System.Reflection.MethodBase.GetCurrentMethod().Name + " Subject=" + subject);
             }
         }
     }
