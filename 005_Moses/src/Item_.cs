@@ -1355,15 +1355,17 @@ namespace Moses
                 {
                     case "Monday":
 
-                        // Monday uses the hour itself as the index (0 to 23).
-                        if (scheduler[tDateTime.Hour ] == "1")
+                        // The grid's boxes "01" to "24" are the hours 1 to 24 of each day, so an
+                        // hour reads box hour-1 of its day, and 0:00 reads box "24" of the day
+                        // before (Sunday's for Monday).
+                        if (scheduler[(tDateTime.Hour + 167) % 168] == "1")
                             runItem = true;
 
                         break;
                     case "Tuesday":                        
 
-                        // Other days use hour + 24*n - 1. For example, Tuesday at 10:00 reads
-                        // index 33, and Sunday at 23:00 reads index 166.
+                        // For example, Tuesday at 10:00 reads index 33, and Sunday at 23:00 reads
+                        // index 166.
                         if (scheduler[tDateTime.Hour +24 -1] == "1")
                             runItem = true;
 
