@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 
 namespace Moses
 {
@@ -88,14 +89,46 @@ namespace Moses
         }
 
         /// <summary>
-        /// The file size in KB (1000 bytes, like the file search).
+        /// The file size in KB (1000 bytes, like the file search). SIZE goes over a control
+        /// connection of its own after TYPE I: FtpWebRequest sends it without TYPE, and servers
+        /// may refuse SIZE in ASCII mode.
         /// </summary>
         public long GetFTPFileSize(string uri, Item_ item)
         {
-            FtpWebRequest request = CreateRequest(uri, WebRequestMethods.Ftp.GetFileSize, item);
-            request.UsePassive = item.FTPPassiveMode == 1;
-            using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
-                return response.ContentLength / 1000;
+            Uri u = new Uri(uri);
+            using (TcpClient client = new TcpClient(u.Host, u.Port))
+            using (StreamReader reader = new StreamReader(client.GetStream()))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                string reply = FtpReply(reader);
+                string user = item.FTPUser == "" ? "anonymous" : item.FTPUser;
+                foreach (string command in new[] { "USER " + user, "PASS " + item.FTPPassword, "TYPE I", "SIZE " + Uri.UnescapeDataString(u.AbsolutePath.TrimStart('/')) })
+                {
+                    // A user without password is logged in after USER already.
+                    if (command.StartsWith("PASS") && reply.StartsWith("230"))
+                        continue;
+                    writer.WriteLine(command);
+                    reply = FtpReply(reader);
+                    if (reply.StartsWith("4") || reply.StartsWith("5"))
+                        throw new WebException("The remote server returned an error: " + reply);
+                }
+                writer.WriteLine("QUIT");
+                return Convert.ToInt64(reply.Substring(4).Trim()) / 1000;
+            }
+        }
+
+        /// <summary>
+        /// Reads one reply; a multi-line reply ("213-...") ends with the line "213 ...".
+        /// </summary>
+        private string FtpReply(StreamReader reader)
+        {
+            string line = reader.ReadLine();
+            while (line.Length > 3 && line[3] == '-')
+            {
+                string code = line.Substring(0, 3);
+                do line = reader.ReadLine(); while (!line.StartsWith(code + " "));
+            }
+            return line;
         }
     }
 }

@@ -1928,19 +1928,18 @@ namespace Moses
                         {
                             string f = t;
 
-                            // A line is matched to a name by its ending, and the first name that
-                            // fits wins. A name that is the tail of another name, like "a.txt" and
-                            // "data.txt", can therefore take the wrong row.
-                            if (file.EndsWith(f))
+                            // A line is matched to a name by its ending after a blank, so a name
+                            // that is the tail of another, like "a.txt" and "data.txt", keeps its
+                            // own row.
+                            if (file.EndsWith(" " + f))
                             {
                                 myNewRow["Name"] = f;
 
                                 if (fileFound)
                                 {
-                                    // The match requires the search string after the first
-                                    // character (> 0). A name that starts with it is only matched
-                                    // via "*".
-                                    if ((f.IndexOf(FTPSearchStr, StringComparison.OrdinalIgnoreCase) > 0 || this.FTPSearchStr == "*"))
+                                    // The search string may stand anywhere in the name; "*"
+                                    // matches every entry.
+                                    if ((f.IndexOf(FTPSearchStr, StringComparison.OrdinalIgnoreCase) >= 0 || this.FTPSearchStr == "*"))
                                     {
                                         strFound = true;
                                         myNewRow["Type"] = fType;
@@ -1962,7 +1961,7 @@ namespace Moses
                             {
                                 string f = t;
 
-                                if (file.EndsWith(f))
+                                if (file.EndsWith(" " + f))
                                 {
                                     myNewRow["Name"] = f;
 
@@ -1973,7 +1972,7 @@ namespace Moses
                                         myNewRow["Modifydate"] = ft.GetFTPFileDate(serverPath + "/" + f, this);
                                         myNewRow["Size"] = ft.GetFTPFileSize(serverPath + "/" + f, this);
 
-                                        if ((f.IndexOf(FTPSearchStr, StringComparison.OrdinalIgnoreCase)>0 || this.FTPSearchStr == "*"))
+                                        if ((f.IndexOf(FTPSearchStr, StringComparison.OrdinalIgnoreCase)>=0 || this.FTPSearchStr == "*"))
                                         {
                                             strFound = true;
                                             myNewRow["Type"] = fType;
