@@ -80,10 +80,11 @@ public class CheckTests
     const string Item = "INSERT INTO T_Item (ItemName, ItemHost, ItemInterval, LogErr, LogSuc, ";
 
     [Fact]
-    public void PingOfAHostThatAnswersSucceedsAndOfOneThatCannotBeReachedFails()
+    public void PingOfAHostThatAnswersSucceedsAndOfOneThatCannotBeResolvedFails()
     {
+        // A name with an empty label fails to resolve before any DNS query leaves the machine.
         WorkDir(Item + "ItemPingActive) VALUES ('up', '127.0.0.1', 1, 1, 1, 1)",
-                Item + "ItemPingActive) VALUES ('down', 'moses-test.invalid', 1, 1, 1, 1)");
+                Item + "ItemPingActive) VALUES ('down', 'moses..invalid', 1, 1, 1, 1)");
 
         AssertRun("up", 40, "Ping successful");
         AssertRun("down", 2, "Ping Exception raised");
