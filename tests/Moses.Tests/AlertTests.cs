@@ -201,12 +201,18 @@ public class AlertTests : IDisposable
         Item_ onChange = PingItem("change", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", ", 1, 2, " + url);
 
         // up, up, down, down, up: a change alerts only on the two changes, not on the first check.
-        foreach (string host in new[] { "127.0.0.1", "127.0.0.1", "nohost.invalid", "nohost.invalid", "127.0.0.1" })
-            foreach (Item_ i in new[] { onSuccess, onError, onChange })
-            {
-                i.ItemHost = host;
-                i.PingCheck(false);
-            }
+        // A web call that fails shows a message box, so the checks run on a thread of their own.
+        Thread checks = new Thread(() =>
+        {
+            foreach (string host in new[] { "127.0.0.1", "127.0.0.1", "nohost.invalid", "nohost.invalid", "127.0.0.1" })
+                foreach (Item_ i in new[] { onSuccess, onError, onChange })
+                {
+                    i.ItemHost = host;
+                    i.PingCheck(false);
+                }
+        }) { IsBackground = true };
+        checks.Start();
+        Assert.True(checks.Join(60000), "the checks did not end");
 
         Assert.Equal(3, hits.Count(h => h == "/success"));
         Assert.Equal(2, hits.Count(h => h == "/error"));
@@ -273,12 +279,13 @@ public class AlertTests : IDisposable
             Assert.True(item.SaveObjectData(true));
             item = new Item_("ftp");
 
+            // The timer's run first: the dialog's test run shows errors in a message box.
             item.FTPSearchStr = "report";
-            Assert.Equal("Search string found", item.FTPCheck(true));
-            Assert.Equal(new[] { "report.txt FILE 3", "reports_old DIR " },
-                         item.FTPdt.Rows.Cast<System.Data.DataRow>().Select(r => r["Name"] + " " + r["Type"] + " " + r["Size"]).OrderBy(s => s));
             item.FTPCheck(false);
             Assert.Equal(17, item.ItemErrCode);
+            Assert.Equal(new[] { "report.txt FILE 3", "reports_old DIR " },
+                         item.FTPdt.Rows.Cast<System.Data.DataRow>().Select(r => r["Name"] + " " + r["Type"] + " " + r["Size"]).OrderBy(s => s));
+            Assert.Equal("Search string found", item.FTPCheck(true));
 
             item.FTPSearchStr = "data";
             item.FTPCheck(false);
