@@ -180,7 +180,7 @@ public class AlertTests : IDisposable
     public void ResultsGoToTheSharedLogOrTheItemsOwnLog()
     {
         RunTimer(PingItem("router", "127.0.0.1", ", LogSuc", ", 1"));
-        RunTimer(PingItem("gateway", "nohost.invalid", ", LogErr, LogUseOwn, AlertLogTxt", ", 1, 1, '$Name failed: $Error'"));
+        RunTimer(PingItem("gateway", "nohost..invalid", ", LogErr, LogUseOwn, AlertLogTxt", ", 1, 1, '$Name failed: $Error'"));
 
         Assert.Equal(new[] { "router", "127.0.0.1", "Ping successful" },
                      dbq.LogGetDataSet().Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray.Skip(1)).Single());
@@ -201,10 +201,11 @@ public class AlertTests : IDisposable
         Item_ onChange = PingItem("change", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", ", 1, 2, " + url);
 
         // up, up, down, down, up: a change alerts only on the two changes, not on the first check.
+        // The name with an empty label fails to resolve without a DNS query.
         // A web call that fails shows a message box, so the checks run on a thread of their own.
         Thread checks = new Thread(() =>
         {
-            foreach (string host in new[] { "127.0.0.1", "127.0.0.1", "nohost.invalid", "nohost.invalid", "127.0.0.1" })
+            foreach (string host in new[] { "127.0.0.1", "127.0.0.1", "nohost..invalid", "nohost..invalid", "127.0.0.1" })
                 foreach (Item_ i in new[] { onSuccess, onError, onChange })
                 {
                     i.ItemHost = host;
