@@ -50,7 +50,7 @@ public class FrmItemTests
             System.Windows.Forms.Timer answering = new System.Windows.Forms.Timer { Interval = 100 };
             answering.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired).ToList())
                 {
                     shown = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     f.DialogResult = answer;
