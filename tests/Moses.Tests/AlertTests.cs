@@ -22,19 +22,7 @@ public class AlertTests : IDisposable
 
     public AlertTests()
     {
-        string baseDir = AppDomain.CurrentDomain.BaseDirectory;
-        dir = Path.Combine(Path.GetTempPath(), "moses-alert-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        File.Copy(Path.Combine(baseDir, "Settings.xml"), Path.Combine(dir, "Settings.xml"));
-        using (SQLiteConnection con = new SQLiteConnection("Data Source=" + Path.Combine(dir, "Moses.db")))
-        {
-            con.Open();
-            new SQLiteCommand(File.ReadAllText(Path.Combine(baseDir, "Moses.sql")), con).ExecuteNonQuery();
-        }
-        if (dbq.Con != null)
-            dbq.CloseConnection();
-        Directory.SetCurrentDirectory(dir);
-        dbq.OpenConnection();
+        dir = MosesTests.WorkDir();
     }
 
     public void Dispose()

@@ -15,20 +15,9 @@ public class CheckTests
 {
     static string dir;
 
-    /// <summary>
-    /// A temporary working directory with Moses.db from Moses.sql plus the given SQL, opened by the
-    /// program's connection.
-    /// </summary>
     static void WorkDir(params string[] sql)
     {
-        dir = Path.Combine(Path.GetTempPath(), "moses-check-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        Exec(Path.Combine(dir, "Moses.db"), new[] { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Moses.sql")) }.Concat(sql).ToArray());
-        DBQuery dbq = DBQuery.GetInstance();
-        if (dbq.Con != null)
-            dbq.CloseConnection();
-        Directory.SetCurrentDirectory(dir);
-        dbq.OpenConnection();
+        dir = MosesTests.WorkDir(sql);
     }
 
     static void Exec(string dbFile, params string[] sql)

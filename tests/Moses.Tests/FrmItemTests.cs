@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -10,27 +9,6 @@ using Xunit;
 
 public class FrmItemTests
 {
-    /// <summary>
-    /// A temporary working directory with Moses.db from Moses.sql plus the given SQL, opened by the
-    /// program's connection.
-    /// </summary>
-    static void WorkDir(params string[] sql)
-    {
-        string dir = Path.Combine(Path.GetTempPath(), "moses-item-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        using (SQLiteConnection con = new SQLiteConnection("Data Source=" + Path.Combine(dir, "Moses.db")))
-        {
-            con.Open();
-            foreach (string s in new[] { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Moses.sql")) }.Concat(sql))
-                new SQLiteCommand(s, con).ExecuteNonQuery();
-        }
-        DBQuery dbq = DBQuery.GetInstance();
-        if (dbq.Con != null)
-            dbq.CloseConnection();
-        Directory.SetCurrentDirectory(dir);
-        dbq.OpenConnection();
-    }
-
     static object[] Row(string sql)
     {
         System.Data.DataTable dt = DBQuery.GetInstance().Read_DataTable(sql);
@@ -82,7 +60,7 @@ public class FrmItemTests
     [Fact]
     public void ANewItemIsSavedThroughOkWithTheTabsOfItsType()
     {
-        WorkDir();
+        MosesTests.WorkDir();
         DialogResult result = DialogResult.None;
         string[][] pages = new string[11][];
 
@@ -115,7 +93,7 @@ public class FrmItemTests
     [Fact]
     public void AnEditedItemIsSavedInPlace()
     {
-        WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemPingActive) VALUES ('router', 0, 'old-host', 1)");
+        MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemPingActive) VALUES ('router', 0, 'old-host', 1)");
 
         OnDialog(new Item_("router"), false, frm =>
         {
@@ -130,7 +108,7 @@ public class FrmItemTests
     [Fact]
     public void DeleteRemovesTheItemAfterConfirmationAndDisposesTheDialog()
     {
-        WorkDir("INSERT INTO T_Item (ItemName, ItemType) VALUES ('old', 4)");
+        MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType) VALUES ('old', 4)");
         bool disposed = false;
 
         string asked = OnDialog(new Item_("old"), false, frm =>
@@ -147,7 +125,7 @@ public class FrmItemTests
     [Fact]
     public void AnEmptyNameIsRefusedWithTheItemsErrorText()
     {
-        WorkDir();
+        MosesTests.WorkDir();
         DialogResult result = DialogResult.None;
 
         string shown = OnDialog(new Item_(), true, frm =>

@@ -14,26 +14,9 @@ public class LogsBackupNetworkTests
 {
     static string dir;
 
-    /// <summary>
-    /// A temporary working directory with Moses.db from Moses.sql plus the given SQL, opened by the
-    /// program's connection, with its items in ItemList_.
-    /// </summary>
     static void WorkDir(params string[] sql)
     {
-        dir = Path.Combine(Path.GetTempPath(), "moses-lbn-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
-        using (SQLiteConnection con = new SQLiteConnection("Data Source=" + Path.Combine(dir, "Moses.db")))
-        {
-            con.Open();
-            foreach (string s in new[] { File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Moses.sql")) }.Concat(sql))
-                new SQLiteCommand(s, con).ExecuteNonQuery();
-        }
-        DBQuery dbq = DBQuery.GetInstance();
-        if (dbq.Con != null)
-            dbq.CloseConnection();
-        Directory.SetCurrentDirectory(dir);
-        dbq.OpenConnection();
-        ItemList_.GetInstance().AddItems();
+        dir = MosesTests.WorkDir(sql);
     }
 
     static void Exec(string sql)

@@ -16,8 +16,9 @@ public class MosesTests
     /// <summary>
     /// Makes a temporary working directory with Moses.db from Moses.sql (then the given SQL) and
     /// the shipped Settings.xml, and opens the program's database connection and item list there.
+    /// The other test classes start from it too.
     /// </summary>
-    static string WorkDir(params string[] sql)
+    internal static string WorkDir(params string[] sql)
     {
         string baseDir = AppDomain.CurrentDomain.BaseDirectory;
         string dir = Path.Combine(Path.GetTempPath(), "moses-test-" + Guid.NewGuid().ToString("N"));
