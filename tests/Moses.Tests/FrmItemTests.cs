@@ -1,11 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Moses;
 using Xunit;
+using static LogsBackupNetworkTests;
 
 public class FrmItemTests
 {
@@ -17,44 +16,11 @@ public class FrmItemTests
 
     /// <summary>
     /// Shows the dialog on a UI thread of its own, runs the steps on it and closes it. A message
-    /// box that comes up meanwhile is answered with the given result and its text recorded.
+    /// box that comes up meanwhile is answered with the given result; the last text shown is returned.
     /// </summary>
     static string OnDialog(Item_ item, bool newItem, Action<FrmItem> steps, DialogResult answer = DialogResult.OK)
     {
-        string shown = null;
-        Exception error = null;
-        Thread ui = new Thread(() =>
-        {
-            System.Windows.Forms.Timer answering = new System.Windows.Forms.Timer { Interval = 100 };
-            answering.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired).ToList())
-                {
-                    shown = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                    f.DialogResult = answer;
-                }
-            };
-            answering.Start();
-            try
-            {
-                FrmItem frm = new FrmItem(item, newItem);
-                frm.Show();
-                steps(frm);
-                frm.Dispose();
-            }
-            catch (Exception e) { error = e; }
-            answering.Dispose();
-        });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
-        Assert.True(ui.Join(60000), "the dialog did not finish");
-        Assert.Null(error);
-        return shown;
-    }
-
-    static T Ctl<T>(Form frm, string name) where T : Control
-    {
-        return (T)frm.Controls.Find(name, true).Single();
+        return OnForm(() => new FrmItem(item, newItem), f => steps((FrmItem)f), answer).LastOrDefault();
     }
 
     [Fact]

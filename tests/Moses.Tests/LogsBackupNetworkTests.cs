@@ -33,16 +33,16 @@ public class LogsBackupNetworkTests
         return DBQuery.GetInstance().Read_DataTable(sql).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])).ToList();
     }
 
-    static T Ctl<T>(Form frm, string name) where T : Control
+    internal static T Ctl<T>(Form frm, string name) where T : Control
     {
         return (T)frm.Controls.Find(name, true).Single();
     }
 
     /// <summary>
-    /// Shows the form on a UI thread of its own and runs the steps on it. Message boxes are answered
+    /// Shows the form on a UI thread of its own and runs the steps on it (the item dialog's tests too). Message boxes are answered
     /// with the given result and their texts returned; a file dialog gets the given file name.
     /// </summary>
-    static List<string> OnForm(Func<Form> make, Action<Form> steps, DialogResult answer = DialogResult.OK, string fileName = null)
+    internal static List<string> OnForm(Func<Form> make, Action<Form> steps, DialogResult answer = DialogResult.OK, string fileName = null)
     {
         List<string> shown = new List<string>();
         Exception error = null;
@@ -53,7 +53,8 @@ public class LogsBackupNetworkTests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (f.GetType().Name == "MessageBoxForm")
+                    // Boxes of other threads (a check's) are left to them.
+                    if (f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired)
                     {
                         shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.DialogResult = answer;
