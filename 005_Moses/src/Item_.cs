@@ -570,31 +570,29 @@ namespace Moses
         }//Dom       
 
         /// <summary>
-        /// Replaces $Name, $Host, $Desc and $Error in the alert texts and URL. The fields are
-        /// overwritten, so after the first call the placeholders are gone and later calls keep the
-        /// old values, including an old $Error text.
+        /// Replaces $Name, $Host, $Desc and $Error in the alert texts and URL. Each call fills them
+        /// in afresh from the texts as entered, so a later alert carries its own $Error text.
         /// </summary>
         private void ReplacePattern()
         {
-            emailSubject = emailSubject.Replace("$Name", itemName);
-            emailSubject = emailSubject.Replace("$Host", itemHost);
-            emailSubject = emailSubject.Replace("$Desc", itemDesc);
-            emailSubject = emailSubject.Replace("$Error", itemErrMsg);
+            emailSubject = FillPattern(emailSubject, 0);
+            emailBody = FillPattern(emailBody, 2);
+            alertLogTxt = FillPattern(alertLogTxt, 4);
+            itemURL = FillPattern(itemURL, 6);
+        }//Dom
 
-            emailBody = emailBody.Replace("$Name", itemName);
-            emailBody = emailBody.Replace("$Host", itemHost);
-            emailBody = emailBody.Replace("$Desc", itemDesc);
-            emailBody = emailBody.Replace("$Error", itemErrMsg);
+        // For each text: the text as entered, then the text as last filled in.
+        private readonly string[] alertPatterns = new string[8];
 
-            alertLogTxt = alertLogTxt.Replace("$Name", itemName);
-            alertLogTxt = alertLogTxt.Replace("$Host", itemHost);
-            alertLogTxt = alertLogTxt.Replace("$Desc", itemDesc);
-            alertLogTxt = alertLogTxt.Replace("$Error", itemErrMsg);
+        private string FillPattern(string text, int index)
+        {
+            // A text other than the one filled in last is newly entered and becomes the pattern.
+            if (text != alertPatterns[index + 1])
+                alertPatterns[index] = text;
 
-            itemURL = itemURL.Replace("$Name", itemName);
-            itemURL = itemURL.Replace("$Host", itemHost);
-            itemURL = itemURL.Replace("$Desc", itemDesc);
-            itemURL = itemURL.Replace("$Error", itemErrMsg);
+            alertPatterns[index + 1] = alertPatterns[index].Replace("$Name", itemName).Replace("$Host", itemHost)
+                .Replace("$Desc", itemDesc).Replace("$Error", itemErrMsg);
+            return alertPatterns[index + 1];
         }//Dom
 
         /// <summary>

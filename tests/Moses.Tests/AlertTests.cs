@@ -168,7 +168,8 @@ public class AlertTests : IDisposable
     public void ResultsGoToTheSharedLogOrTheItemsOwnLog()
     {
         RunTimer(PingItem("router", "127.0.0.1", ", LogSuc", ", 1"));
-        RunTimer(PingItem("gateway", "nohost..invalid", ", LogErr, LogUseOwn, AlertLogTxt", ", 1, 1, '$Name failed: $Error'"));
+        Item_ gateway = PingItem("gateway", "nohost..invalid", ", LogErr, LogUseOwn, AlertLogTxt", ", 1, 1, '$Name failed: $Error'");
+        RunTimer(gateway);
 
         Assert.Equal(new[] { "router", "127.0.0.1", "Ping successful" },
                      dbq.LogGetDataSet().Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray.Skip(1)).Single());
@@ -176,6 +177,10 @@ public class AlertTests : IDisposable
         Assert.Equal("gateway", own["Name"]);
         Assert.StartsWith("gateway failed: ", (string)own["Desc"]);
         Assert.Equal(2, dbq.GetErrCodeSaved(new Item_("gateway")));
+
+        // A later result's entry carries its own error text, not the first one's.
+        gateway.ItemErrCode = 4;
+        Assert.Contains("gateway failed: Time Out", dbq.LogGetDataSet("gateway").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Desc"]));
     }
 
     [Fact]
