@@ -1,18 +1,15 @@
 namespace Infragistics.UltraChart.Resources
 {
 	using System.ComponentModel;
-	using System.Resources;
 
 	/// <summary>
-	/// Localized strings of the chart, from SR.resx.
+	/// Localized strings of the chart. Their texts are not part of this library: a key is given back as it is.
 	/// </summary>
 	public static class SR
 	{
-		private static readonly ResourceManager resources = new ResourceManager( "Infragistics.UltraChart.Resources.SR", typeof(SR).Assembly );
-
 		public static string GetString( string key )
 		{
-			return resources.GetString( key );
+			return key;
 		}
 	}
 
