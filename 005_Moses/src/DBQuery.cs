@@ -163,6 +163,7 @@ namespace Moses
             if (reader != null && reader.HasRows)
                 if (reader.Read())
                     version = reader["VersionNbr"].ToString();
+            if (reader != null) reader.Close();
             return version;
         }
 
@@ -338,6 +339,7 @@ namespace Moses
                     H = Convert.ToInt32(reader["Height"]);
                 }
             }
+            if (reader != null) reader.Close();
         }
 
         public bool ProgramIsLicensed()
@@ -355,6 +357,7 @@ namespace Moses
                     if (Convert.ToInt32(reader["Licensed"]) == 1) isLicensed = true;
                 }
             }
+            if (reader != null) reader.Close();
             return isLicensed;
         }
         
@@ -461,6 +464,7 @@ namespace Moses
             if (reader != null && reader.HasRows)
                 if (reader.Read())
                     recordCnt = Convert.ToInt32(reader["cnt"]);
+            if (reader != null) reader.Close();
             return recordCnt;
         }
 
@@ -494,6 +498,7 @@ namespace Moses
 
             if (reader != null && reader.HasRows)
                 if (reader.Read()) result = Convert.ToInt16(reader["ItemErrCodeSaved"]);
+            if (reader != null) reader.Close();
 
             return result;
         }
@@ -506,6 +511,7 @@ namespace Moses
 
             if (reader != null && reader.HasRows)
                 if (reader.Read()) result = Convert.ToString(reader["ErrText"]);
+            if (reader != null) reader.Close();
 
             return result;
         }

@@ -187,6 +187,7 @@ namespace Moses
                 {
                     ReadSDR(sdr);
                 }
+                sdr.Close();
             }
         }//Itm
 
@@ -541,6 +542,7 @@ namespace Moses
                     dbq.InsertItem(this);
                     retVal = true;
                 }
+                if (tSDR != null) tSDR.Close();
             }
             else
             {
@@ -564,6 +566,7 @@ namespace Moses
                     else
                         dbq.RollbackTransaction("itemsave");
                 }
+                if (tSDR != null) tSDR.Close();
             }
 
             return retVal;

@@ -216,6 +216,31 @@ public class LogsBackupNetworkTests
     }
 
     [Fact]
+    public void ChecksGoOnWritingTheirLogAfterABackup()
+    {
+        WorkDir("INSERT INTO T_Item (ItemName, ItemHost, ItemInterval, LogSuc, ItemPingActive) VALUES ('up', '127.0.0.1', 1, 1, 1)");
+        Item_ item = (Item_)ItemList_.GetInstance().ItemObjectList[0];
+        Func<int, bool> logged = rows =>
+        {
+            for (int i = 0; i < 100 && Column("SELECT Name FROM T_Log").Count < rows; i++)
+                Thread.Sleep(100);
+            return Column("SELECT Name FROM T_Log").Count == rows;
+        };
+        // The timer's first check runs at once; it is started again after the backup.
+        item.TimerStart();
+        Assert.True(logged(1));
+        List<string> shown = OnForm(() => new FrmBackup(), frm =>
+        {
+            Ctl<TextBox>(frm, "textBoxBackup").Text = Path.Combine(dir, "backup.db");
+            Ctl<Button>(frm, "btnBackup").PerformClick();
+        });
+        Assert.Equal(new[] { "Backup successful" }, shown);
+        item.TimerStart();
+        item.TimerStop();
+        Assert.True(logged(2), "no log row after the backup");
+    }
+
+    [Fact]
     public void TheNetworkWindowPingsAHostAndKeepsTheUserAndPassword()
     {
         WorkDir();
