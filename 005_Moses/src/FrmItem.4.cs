@@ -64,8 +64,9 @@ namespace Moses
                 {
                     CheckBox txtb = new CheckBox();
                     txtb.AutoSize = true;
-                    // Columns are 21 px apart and rows 20 px apart, starting at 82,85. Hour 24 of
-                    // day 7 lands at 565,205.
+                    // Columns are 21 px apart and rows 20 px apart, starting at 82,85, at the designer's
+                    // 6x13 font; the form has already scaled its labels to its own font, so each box is
+                    // scaled the same way below. Hour 24 of day 7 lands at 565,205 unscaled.
                     txtb.Location = new System.Drawing.Point(82 + (j * 21), 85 + (i * 20));
                     // Names are "cBox_S" + day (1-7) + two-digit hour (01-24). For example, i=0,
                     // j=0 gives cBox_S101 and i=6, j=23 gives cBox_S724. The buttons below parse
@@ -76,6 +77,7 @@ namespace Moses
                         txtb.Name = "cBox_S" + (i + 1).ToString() + (j + 1).ToString();
 
                     txtb.Size = new System.Drawing.Size(15, 14);
+                    txtb.Scale(new System.Drawing.SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 13F));
                     txtb.TabIndex = (5 * j);
                     txtb.UseVisualStyleBackColor = true;
                     txtb.MouseEnter += new EventHandler(cBoxSched_MouseEnter);

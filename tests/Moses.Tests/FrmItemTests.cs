@@ -57,6 +57,23 @@ public class FrmItemTests
     }
 
     [Fact]
+    public void EachSchedulerBoxStandsUnderItsHourAndBesideItsDay()
+    {
+        MosesTests.WorkDir();
+
+        OnDialog(new Item_(), true, frm =>
+        {
+            foreach (string[] box in new[] { new[] { "101", "01", "Mo" }, new[] { "713", "13", "Su" }, new[] { "724", "24", "Su" } })
+            {
+                System.Drawing.Rectangle b = Ctl<CheckBox>(frm, "cBox_S" + box[0]).Bounds;
+                System.Drawing.Rectangle hour = Ctl<Label>(frm, "lblS" + box[1]).Bounds, day = Ctl<Label>(frm, "lblSched" + box[2]).Bounds;
+                Assert.InRange(b.Left + b.Width / 2, hour.Left, hour.Right);
+                Assert.InRange(b.Top + b.Height / 2, day.Top, day.Bottom);
+            }
+        });
+    }
+
+    [Fact]
     public void AnEditedItemIsSavedInPlace()
     {
         MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemPingActive) VALUES ('router', 0, 'old-host', 1)");
