@@ -66,12 +66,12 @@ namespace Infragistics.Win.FormattedLinkLabel
         }
 
         /// <summary>
-        /// Text is measured with GDI+ (which libgdiplus gives under Mono), not with GDI: the GDI
-        /// metrics need Windows' gdi32.
+        /// Whether the editing owner asks for GDI text. The GDI font metrics need Windows' gdi32; where
+        /// it is missing, as under Mono, NodeText falls back to the GDI+ ones (which libgdiplus gives).
         /// </summary>
         internal bool UseGDIOrThemedHelper( )
         {
-            return false;
+            return null != this.EditInfo && TextRenderingMode.GDI == this.EditInfo.Owner.GetTextRenderingMode( this.EditInfo.OwnerContext );
         }
 
         internal SizeF MeasureText( string text, int startIndex, int length, Font font )

@@ -16,15 +16,18 @@ public class NodeTextTests : IDisposable
 
     public void Dispose() { font.Dispose(); graphics.Dispose(); bitmap.Dispose(); }
 
-    // Lays the node out and returns each line as (text of its elements, line width); caret ranges are checked against the text.
-    List<Tuple<string, int>> Layout( NodeText node, int width, bool wrap = true )
+    // Lays the node out and returns each line as (text of its elements, line width, item count); caret ranges are checked against the text.
+    List<Tuple<string, int, int>> Layout( NodeText node, int width, bool wrap = true, LineAlignment alignment = LineAlignment.Left,
+        object owner = null, TextRenderingMode mode = TextRenderingMode.GDIPlus )
     {
         LayoutCache cache = new LayoutCache( graphics, font );
-        cache.EditInfo = new FormattedTextEditInfo( new EditorOwner( TextRenderingMode.GDIPlus ), null );
+        cache.EditInfo = new FormattedTextEditInfo( new EditorOwner( mode ), null );
+        cache.Owner = owner;
         PositionElementsInfo info = new PositionElementsInfo( cache, new ContainerElemInfo( null ), width, wrap );
+        info.LineAlignment = alignment;
         node.PositionElements( ref info );
 
-        List<Tuple<string, int>> lines = new List<Tuple<string, int>>();
+        List<Tuple<string, int, int>> lines = new List<Tuple<string, int, int>>();
         foreach( LineInfo line in info.Lines )
         {
             string text = "";
@@ -35,7 +38,7 @@ public class NodeTextTests : IDisposable
                 Assert.Equal( node.Text.Substring( elem.CaretRange.Start, elem.CaretRange.Length ), elem.Text );
                 text += elem.Text;
             }
-            lines.Add( Tuple.Create( text, line.Width ) );
+            lines.Add( Tuple.Create( text, line.Width, line.Items.Count ) );
         }
         return lines;
     }
@@ -54,6 +57,17 @@ public class NodeTextTests : IDisposable
         // Each line is as full as it can be: its first word of the next line would not fit after it.
         for( int i = 0; i + 1 < lines.Count; i++ )
             Assert.True( OneLineWidth( lines[i].Item1 + " " + lines[i + 1].Item1.Split( ' ' )[0] ) > 120 );
+    }
+
+    [Fact]
+    public void AGDIOwnerIsMeasuredWithTheGDIBranch()
+    {
+        // An editing editor breaks on every word only when its owner does not render with GDI.
+        LinkEditorInfo editor = new LinkEditorInfo( new FormattedLinkEditor { SupportsEditing = true } );
+
+        Assert.Equal( 7, Layout( new NodeText( "The quick brown fox" ), 1000, owner: editor ).Single().Item3 );
+        // Under Mono the GDI font metrics fail for want of gdi32 and the GDI+ ones are used; the text is laid out whole.
+        Assert.Equal( 1, Layout( new NodeText( "The quick brown fox" ), 1000, owner: editor, mode: TextRenderingMode.GDI ).Single().Item3 );
     }
 
     [Fact]
