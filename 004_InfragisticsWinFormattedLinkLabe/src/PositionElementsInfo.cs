@@ -66,8 +66,22 @@ namespace Infragistics.Win.FormattedLinkLabel
             get { return this.AvailableWidth - this.currLineInfo.Width; }
         }
 
+        /// <summary>
+        /// An item that does not fit the rest of a wrapping line that already has items starts a new
+        /// line; a run of spaces is dropped there rather than begin the new line.
+        /// </summary>
         internal void AddLineItem( LineItem item )
         {
+            if ( this.WrapTextEnabled && null != this.currLineInfo.LastItem && item.size.Width > this.RemainingLineWidth )
+            {
+                this.WrapLine( true );
+                if ( item.IsSpace )
+                {
+                    item.Node.CleanUpLineItem( ref this, item );
+                    return;
+                }
+            }
+
             this.currLineInfo.Items.Add( item );
         }
 

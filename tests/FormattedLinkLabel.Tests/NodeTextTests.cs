@@ -60,6 +60,20 @@ public class NodeTextTests : IDisposable
     }
 
     [Fact]
+    public void WordByWordLayoutWrapsWithinTheWidthLikeTheDefaultLayout()
+    {
+        const string sentence = "The quick brown fox jumps over Supercalifragilisticexpialidocious and the lazy dog";
+        LinkEditorInfo wordMode = new LinkEditorInfo( new FormattedLinkEditor { TextSectionBreakMode = TextSectionBreakMode.Word } );
+        foreach( var lines in new[] { Layout( new NodeText( sentence ), 120 ), Layout( new NodeText( sentence ), 120, alignment: LineAlignment.Justify ),
+            Layout( new NodeText( sentence ), 120, owner: wordMode ) } )
+        {
+            Assert.Equal( sentence, string.Join( " ", lines.Select( l => l.Item1 ) ) );   // no line begins or ends with a space
+            Assert.All( lines, l => Assert.True( l.Item2 <= 120 || !l.Item1.Contains( " " ), l.Item1 ) );
+            Assert.Contains( lines, l => l.Item1 == "Supercalifragilisticexpialidocious" && l.Item2 > 120 );
+        }
+    }
+
+    [Fact]
     public void AGDIOwnerIsMeasuredWithTheGDIBranch()
     {
         // An editing editor breaks on every word only when its owner does not render with GDI.
