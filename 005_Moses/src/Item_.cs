@@ -2891,12 +2891,14 @@ namespace Moses
 
         /// <summary>
         /// Stores a copy under the current name plus a timestamp, so the unique-name check does not
-        /// clash. The name of this object changes too.
+        /// clash. The name of this object changes too. The copy is read from the item's row and saved
+        /// as the item dialog saves an item, so its passwords are salted and its alert texts are as entered.
         /// </summary>
         public void Dublicate()
         {
-            itemName = itemName + "  " + DateTime.Now.ToString();
-            dbq.InsertItem(this);
+            Item_ copy = new Item_(itemName);
+            copy.itemName = itemName = itemName + "  " + DateTime.Now.ToString();
+            copy.SaveObjectData(true);
         }//Dom
 
         public long IID

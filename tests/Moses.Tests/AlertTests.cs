@@ -184,6 +184,32 @@ public class AlertTests : IDisposable
     }
 
     [Fact]
+    public void ADuplicateIsStoredAsEnteredAndAlertsUnderItsOwnName()
+    {
+        Item_ item = new Item_();
+        item.ItemName = "ftp";
+        item.ItemHost = "nohost..invalid";
+        item.ItemPingActive = 1;
+        item.LogErr = 1;
+        item.FTPPassword = "secret";
+        item.EmailSubject = "ALERT $Name on $Host";
+        item.AlertLogTxt = "LOG $Name: $Error";
+        Assert.True(item.SaveObjectData(true));
+        item = new Item_("ftp");
+        item.ItemErrCode = 4;
+
+        item.Dublicate();
+        ItemList_.GetInstance().AddItems();
+
+        Item_ copy = ItemList_.GetInstance().ItemObjectList.Cast<Item_>().Single(i => i.ItemName != "ftp");
+        Assert.StartsWith("ftp  ", copy.ItemName);
+        Assert.Equal("secret", copy.FTPPassword);
+        Assert.Equal("ALERT $Name on $Host", copy.EmailSubject);
+        copy.ItemErrCode = 4;
+        Assert.Contains("LOG " + copy.ItemName + ": Time Out", dbq.LogGetDataSet().Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Desc"]));
+    }
+
+    [Fact]
     public void TheTriggerAlertsOnSuccessOnErrorOrOnAChangeOfStatus()
     {
         TcpListener l = Listen();
