@@ -78,12 +78,20 @@ namespace Moses
         private static extern bool IsWow64Process(IntPtr hProcess, out bool wow64Process);
 
         /// <summary>
-        /// True for a 32-bit process running on a 64-bit OS.
+        /// True for a 32-bit process running on a 64-bit OS; false for a process that cannot be
+        /// opened (not or no longer there, or not open to this user).
         /// </summary>
         protected bool IsWow64(int processId)
         {
             bool wow64;
-            IsWow64Process(Process.GetProcessById(processId).Handle, out wow64);
+            try
+            {
+                IsWow64Process(Process.GetProcessById(processId).Handle, out wow64);
+            }
+            catch (Exception e) when (e is ArgumentException || e is Win32Exception)
+            {
+                return false;
+            }
             return wow64;
         }
 
