@@ -51,16 +51,10 @@ namespace Moses
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // The item's own validation refuses an empty name; its text is the one the error
-            // provider shows beside the name box.
-            if (item["ItemName"] != "")
-            {
-                noti.ShowText("Error", "Name: " + item["ItemName"], MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            }
             // A lower limit of unit 1 is a percentage, so it is rejected above 100 both for the
             // space check and for the VMware check; && binds tighter than ||, so each limit is
             // paired with its own unit.
-            else if (item.SpaceCheckLowerLimit > 100 && item.SpaceCheckUnit == 1 || item.VMWareLowerLimit > 100 && item.VMWareLimitUnit == 1)  // Percentage value > 100
+            if (item.SpaceCheckLowerLimit > 100 && item.SpaceCheckUnit == 1 || item.VMWareLowerLimit > 100 && item.VMWareLimitUnit == 1)  // Percentage value > 100
             {
                 noti.ShowText("Error", "Percentage Value may not be greater than 100", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }

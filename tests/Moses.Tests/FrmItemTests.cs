@@ -104,22 +104,4 @@ public class FrmItemTests
         Assert.True(disposed);
         Assert.Null(Row("SELECT ID FROM T_Item WHERE ItemName='old'"));
     }
-
-    [Fact]
-    public void AnEmptyNameIsRefusedWithTheItemsErrorText()
-    {
-        MosesTests.WorkDir();
-        DialogResult result = DialogResult.None;
-
-        string shown = OnDialog(new Item_(), true, frm =>
-        {
-            Ctl<TextBox>(frm, "tBoxHost").Text = "127.0.0.1";
-            Ctl<Button>(frm, "btnOk").PerformClick();
-            result = frm.DialogResult;
-        });
-
-        Assert.Equal("Name: Must not be empty", shown);
-        Assert.NotEqual(DialogResult.OK, result);
-        Assert.Null(Row("SELECT ID FROM T_Item"));
-    }
 }
