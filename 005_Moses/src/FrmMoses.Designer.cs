@@ -37,7 +37,6 @@ namespace Moses
             this.itemsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deleteItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.duplicateItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorItems = new System.Windows.Forms.ToolStripSeparator();
             this.activateItemToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,11 +118,9 @@ namespace Moses
             // 
             // itemsToolStripMenuItem
             // 
-            // New and Edit, which open the item dialog FrmItem, come with the item dialog.
             this.itemsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newItemToolStripMenuItem,
             this.editItemToolStripMenuItem,
-            this.deleteItemToolStripMenuItem,
             this.duplicateItemToolStripMenuItem,
             this.toolStripSeparatorItems,
             this.activateItemToolStripMenuItem,
@@ -144,12 +141,6 @@ namespace Moses
             this.editItemToolStripMenuItem.Name = "editItemToolStripMenuItem";
             this.editItemToolStripMenuItem.Text = "Edit";
             this.editItemToolStripMenuItem.Click += new System.EventHandler(this.editItemToolStripMenuItem_Click);
-            // 
-            // deleteItemToolStripMenuItem
-            // 
-            this.deleteItemToolStripMenuItem.Name = "deleteItemToolStripMenuItem";
-            this.deleteItemToolStripMenuItem.Text = "Delete";
-            this.deleteItemToolStripMenuItem.Click += new System.EventHandler(this.deleteItemToolStripMenuItem_Click);
             // 
             // duplicateItemToolStripMenuItem
             // 
@@ -402,7 +393,6 @@ namespace Moses
         private System.Windows.Forms.ToolStripMenuItem itemsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editItemToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem deleteItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem duplicateItemToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorItems;
         private System.Windows.Forms.ToolStripMenuItem activateItemToolStripMenuItem;

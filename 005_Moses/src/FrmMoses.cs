@@ -267,18 +267,6 @@ namespace Moses
             }
         }
 
-        private void deleteItemToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            Item_ item = GetSelectedItem();
-
-            if (item != null && noti.ShowText("Delete", "Do you really want to delete item " + item.ItemName + "?",
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                dbq.DeleteItem(item);
-                ItemsReload();
-            }
-        }
-
         private void duplicateItemToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Item_ item = GetSelectedItem();
