@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -34,10 +33,10 @@ public class AlertTests : IDisposable
     /// <summary>
     /// Saves a ping item with the given T_Item columns and loads it back as the program does.
     /// </summary>
-    Item_ PingItem(string name, string host, string columns = "", string values = "")
+    Item_ PingItem(string name, string host, string columns = "", params object[] values)
     {
-        new SQLiteCommand("INSERT INTO T_Item (ItemName, ItemHost, ItemInterval, ItemPingActive, PingSend, PingRespond" + columns +
-                       ") VALUES ('" + name + "', '" + host + "', 60, 1, 1, 1" + values + ")", dbq.Con).ExecuteNonQuery();
+        MosesTests.Insert("T_Item", "ItemName, ItemHost, ItemInterval, ItemPingActive, PingSend, PingRespond" + columns,
+                          new object[] { name, host, 60, 1, 1, 1 }.Concat(values).ToArray());
         return new Item_(name);
     }
 
@@ -135,7 +134,7 @@ public class AlertTests : IDisposable
 
         // Trigger 0 alerts on success; the item's own address replaces the global one.
         RunTimer(PingItem("router", "127.0.0.1", ", AlertMail, AlertTrigger, ItemEmail, EmailSubject, EmailBody",
-                          ", 1, 0, 'ops@example.org', '$Name is up', 'Host $Host answers'"));
+                          1, 0, "ops@example.org", "$Name is up", "Host $Host answers"));
 
         Assert.True(server.Join(20000), "no mail arrived");
         Assert.Contains("RCPT TO:<ops@example.org>", mail);
@@ -154,7 +153,7 @@ public class AlertTests : IDisposable
         Process.Start("chmod", "+x " + script).WaitForExit();
 
         RunTimer(PingItem("router", "127.0.0.1", ", AlertWeb, AlertFile, ItemURL, ItemFileURL",
-                          ", 1, 1, 'http://127.0.0.1:" + Port(l) + "/alert?item=$Name&host=$Host', '" + script + "'"));
+                          1, 1, "http://127.0.0.1:" + Port(l) + "/alert?item=$Name&host=$Host", script));
 
         Assert.Equal(new[] { "/alert?item=router&host=127.0.0.1" }, hits);
         Stopwatch sw = Stopwatch.StartNew();
@@ -167,8 +166,8 @@ public class AlertTests : IDisposable
     [Fact]
     public void ResultsGoToTheSharedLogOrTheItemsOwnLog()
     {
-        RunTimer(PingItem("router", "127.0.0.1", ", LogSuc", ", 1"));
-        Item_ gateway = PingItem("gateway", "nohost..invalid", ", LogErr, LogUseOwn, AlertLogTxt", ", 1, 1, '$Name failed: $Error'");
+        RunTimer(PingItem("router", "127.0.0.1", ", LogSuc", 1));
+        Item_ gateway = PingItem("gateway", "nohost..invalid", ", LogErr, LogUseOwn, AlertLogTxt", 1, 1, "$Name failed: $Error");
         RunTimer(gateway);
 
         Assert.Equal(new[] { "router", "127.0.0.1", "Ping successful" },
@@ -214,10 +213,10 @@ public class AlertTests : IDisposable
     {
         TcpListener l = Listen();
         List<string> hits = WebServer(l);
-        string url = "'http://127.0.0.1:" + Port(l) + "/$Name'";
-        Item_ onSuccess = PingItem("success", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", ", 1, 0, " + url);
-        Item_ onError = PingItem("error", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", ", 1, 1, " + url);
-        Item_ onChange = PingItem("change", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", ", 1, 2, " + url);
+        string url = "http://127.0.0.1:" + Port(l) + "/$Name";
+        Item_ onSuccess = PingItem("success", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", 1, 0, url);
+        Item_ onError = PingItem("error", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", 1, 1, url);
+        Item_ onChange = PingItem("change", "127.0.0.1", ", AlertWeb, AlertTrigger, ItemURL", 1, 2, url);
 
         // up, up, down, down, up: a change alerts only on the two changes, not on the first check.
         // The name with an empty label fails to resolve without a DNS query.
@@ -251,8 +250,8 @@ public class AlertTests : IDisposable
         string off = string.Join(";", grid);
         grid[box] = "1";
 
-        Item_ on = PingItem("on", "127.0.0.1", ", SchedulerActive, SchedulerSettings", ", 1, '" + string.Join(";", grid) + "'");
-        Item_ offItem = PingItem("off", "127.0.0.1", ", SchedulerActive, SchedulerSettings", ", 1, '" + off + "'");
+        Item_ on = PingItem("on", "127.0.0.1", ", SchedulerActive, SchedulerSettings", 1, string.Join(";", grid));
+        Item_ offItem = PingItem("off", "127.0.0.1", ", SchedulerActive, SchedulerSettings", 1, off);
         int checks = 0;
         on.EventDataChecked += () => checks++;
         offItem.EventDataChecked += () => checks += 100;

@@ -66,14 +66,21 @@ public class CheckTests
         Assert.Equal(new[] { log }, run.Item2);
     }
 
-    const string Item = "INSERT INTO T_Item (ItemName, ItemHost, ItemInterval, LogErr, LogSuc, ";
+    /// <summary>
+    /// Adds an item checked every second that logs errors and successes, with the given further columns.
+    /// </summary>
+    static void AddItem(string name, string host, string columns, params object[] values)
+    {
+        MosesTests.Insert("T_Item", "ItemName, ItemHost, ItemInterval, LogErr, LogSuc, " + columns, new object[] { name, host, 1, 1, 1 }.Concat(values).ToArray());
+    }
 
     [Fact]
     public void PingOfAHostThatAnswersSucceedsAndOfOneThatCannotBeResolvedFails()
     {
         // A name with an empty label fails to resolve before any DNS query leaves the machine.
-        WorkDir(Item + "ItemPingActive) VALUES ('up', '127.0.0.1', 1, 1, 1, 1)",
-                Item + "ItemPingActive) VALUES ('down', 'moses..invalid', 1, 1, 1, 1)");
+        WorkDir();
+        AddItem("up", "127.0.0.1", "ItemPingActive", 1);
+        AddItem("down", "moses..invalid", "ItemPingActive", 1);
 
         AssertRun("up", 40, "Ping successful");
         AssertRun("down", 2, "Ping Exception raised");
@@ -84,9 +91,8 @@ public class CheckTests
         WorkDir();
         string file = Path.Combine(dir, "app.log");
         File.WriteAllText(file, "start\nDisk full on /var\nstop\n");
-        Exec(Path.Combine(dir, "Moses.db"),
-             Item + "TxtCheckActive, TxtFileSearch, TxtTextSearch) VALUES ('found', 'h', 1, 1, 1, 1, '" + file + "', 'disk FULL')",
-             Item + "TxtCheckActive, TxtFileSearch, TxtTextSearch) VALUES ('missing', 'h', 1, 1, 1, 1, '" + file + "', 'error')");
+        AddItem("found", "h", "TxtCheckActive, TxtFileSearch, TxtTextSearch", 1, file, "disk FULL");
+        AddItem("missing", "h", "TxtCheckActive, TxtFileSearch, TxtTextSearch", 1, file, "error");
 
         AssertRun("found", 11, "FOUND: Text \"disk FULL\" in file " + file);
         AssertRun("missing", 12, "NOT FOUND: Text \"error\" in file " + file);
@@ -102,9 +108,9 @@ public class CheckTests
         File.WriteAllText(Path.Combine(search, ".small.log"), "x");                          // hidden, too small
         File.WriteAllText(Path.Combine(search, "plain.log"), new string('x', 3000));        // not hidden
         File.WriteAllText(Path.Combine(search, ".big.txt"), new string('x', 3000));         // other name
-        Exec(Path.Combine(dir, "Moses.db"),
-             Item + "SearchFileActive, SearchFileDir, SearchFileString, SearchFileAttribute, SearchFileSizeKB) VALUES ('hidden', 'h', 1, 1, 1, 1, '" + search + "', 'log', 2, '2')",
-             Item + "SearchFileActive, SearchFileDir, SearchFileString, SearchFileAttribute, SearchFileSizeKB) VALUES ('readonly', 'h', 1, 1, 1, 1, '" + search + "', 'log', 3, '')");
+        string columns = "SearchFileActive, SearchFileDir, SearchFileString, SearchFileAttribute, SearchFileSizeKB";
+        AddItem("hidden", "h", columns, 1, search, "log", 2, "2");
+        AddItem("readonly", "h", columns, 1, search, "log", 3, "");
 
         AssertRun("hidden", 30, "1 Files FOUND - SearchStr: log");
         Assert.Equal(new[] { Path.Combine(search, "sub", ".big.log"), "" }, File.ReadAllLines(Path.Combine(dir, "hidden.csv")));
@@ -127,10 +133,9 @@ public class CheckTests
         WorkDir();
         string db = OrderDb("orders.db");
         // The SQLite check sets a status only for the alert mail it is asked for: rows (trigger 0) or none (1).
-        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLiteFile, ItemSQLQuery, AlertMail, AlertTrigger) VALUES ";
-        Exec(Path.Combine(dir, "Moses.db"),
-             item + "('rows', 'h', 1, 1, 1, 1, 2, '" + db + "', 'SELECT * FROM orders WHERE state=''open''', 1, 0)",
-             item + "('none', 'h', 1, 1, 1, 1, 2, '" + db + "', 'SELECT * FROM orders WHERE state=''lost''', 1, 1)");
+        string columns = "ItemSQLActive, ItemDataBase, ItemSQLiteFile, ItemSQLQuery, AlertMail, AlertTrigger";
+        AddItem("rows", "h", columns, 1, 2, db, "SELECT * FROM orders WHERE state='open'", 1, 0);
+        AddItem("none", "h", columns, 1, 2, db, "SELECT * FROM orders WHERE state='lost'", 1, 1);
 
         AssertRun("rows", 8, "SQL result set not empty");
         Assert.Equal(new[] { "ID;state;", "1;open;", "2;open;" }, File.ReadAllLines(Path.Combine(dir, "rows.csv")));
@@ -142,10 +147,9 @@ public class CheckTests
     {
         WorkDir();
         string db = OrderDb("orcl.db");
-        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLQuery) VALUES ";
-        Exec(Path.Combine(dir, "Moses.db"),
-             item + "('rows', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + db + "', 'SELECT * FROM orders WHERE state=''open'';')",
-             item + "('none', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + db + "', 'SELECT * FROM orders WHERE state=''lost''')");
+        string columns = "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLQuery";
+        AddItem("rows", "h", columns, 1, 1, "127.0.0.1", db, "SELECT * FROM orders WHERE state='open';");
+        AddItem("none", "h", columns, 1, 1, "127.0.0.1", db, "SELECT * FROM orders WHERE state='lost'");
 
         AssertRun("rows", 8, "SQL result set not empty");
         AssertRun("none", 9, "SQL result set empty");
@@ -163,10 +167,9 @@ public class CheckTests
             new MySqlCommand("DROP TABLE IF EXISTS test_orders; CREATE TABLE test_orders (ID INT, state VARCHAR(10)); INSERT INTO test_orders VALUES (1, 'open'), (3, 'done');", con).ExecuteNonQuery();
         }
         WorkDir();
-        string item = Item + "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLUser, ItemSQLQuery) VALUES ";
-        Exec(Path.Combine(dir, "Moses.db"),
-             item + "('rows', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM test_orders WHERE state=''open''')",
-             item + "('none', 'h', 1, 1, 1, 1, 3, '127.0.0.1', 'mosestest', 'moses', 'SELECT * FROM test_orders WHERE state=''lost''')");
+        string columns = "ItemSQLActive, ItemDataBase, ItemSQLServerName, ItemSQLDBName, ItemSQLUser, ItemSQLQuery";
+        AddItem("rows", "h", columns, 1, 3, "127.0.0.1", "mosestest", "moses", "SELECT * FROM test_orders WHERE state='open'");
+        AddItem("none", "h", columns, 1, 3, "127.0.0.1", "mosestest", "moses", "SELECT * FROM test_orders WHERE state='lost'");
         // The password is stored salted, as the dialog saves it.
         foreach (string name in new[] { "rows", "none" })
         {
@@ -187,11 +190,10 @@ public class CheckTests
         Exec(help, "CREATE TABLE wanted (OrderID INTEGER, tag TEXT)", "INSERT INTO wanted VALUES (2, 'a'), (3, 'a'), (9, 'b')");
         string main = OrderDb("orders.db");
         // Help query on the Oracle stand-in, main query on SQLite, whose check alerts on rows (trigger 0) or none (1).
-        string item = Item + "ItemMultiSQLActive, ItemMultiDataBase1, ItemMultiSQLServerName1, ItemMultiSQLDBName1, ItemMultiSQLQuery1, ItemMultiDataBase2, ItemMultiSQLiteFile2, ItemMultiSQLQuery2, AlertMail, AlertTrigger) VALUES ";
-        string mainQuery = "SELECT * FROM orders WHERE state=''open'' AND ID IN ({:OrderID:})";
-        Exec(Path.Combine(dir, "Moses.db"),
-             item + "('rows', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + help + "', 'SELECT OrderID FROM wanted WHERE tag=''a''', 2, '" + main + "', '" + mainQuery + "', 1, 0)",
-             item + "('none', 'h', 1, 1, 1, 1, 1, '127.0.0.1', '" + help + "', 'SELECT OrderID FROM wanted WHERE tag=''b''', 2, '" + main + "', '" + mainQuery + "', 1, 1)");
+        string columns = "ItemMultiSQLActive, ItemMultiDataBase1, ItemMultiSQLServerName1, ItemMultiSQLDBName1, ItemMultiSQLQuery1, ItemMultiDataBase2, ItemMultiSQLiteFile2, ItemMultiSQLQuery2, AlertMail, AlertTrigger";
+        string mainQuery = "SELECT * FROM orders WHERE state='open' AND ID IN ({:OrderID:})";
+        AddItem("rows", "h", columns, 1, 1, "127.0.0.1", help, "SELECT OrderID FROM wanted WHERE tag='a'", 2, main, mainQuery, 1, 0);
+        AddItem("none", "h", columns, 1, 1, "127.0.0.1", help, "SELECT OrderID FROM wanted WHERE tag='b'", 2, main, mainQuery, 1, 1);
 
         AssertRun("rows", 8, "SQL result set not empty");
         Assert.Equal(new[] { "ID;state;", "2;open;" }, File.ReadAllLines(Path.Combine(dir, "rows.csv")));
@@ -206,10 +208,8 @@ public class CheckTests
         File.WriteAllText(Path.Combine(dir, "VimInventory.xml"), "<Inventory><Datacenter name='DC1'>" +
             "<Datastore name='ds-big' capacity='" + 100 * gb + "' freeSpace='" + 60 * gb + "' />" +
             "<Datastore name='ds-small' capacity='" + 100 * gb + "' freeSpace='" + 5 * gb + "' /></Datacenter></Inventory>");
-        string item = Item + "VMWareActive, VMWareSelectedDS, VMWareLowerLimit, VMWareLimitUnit) VALUES ";
-        Exec(Path.Combine(dir, "Moses.db"),
-             item + "('gb', 'esx', 1, 1, 1, 1, 'ds-big', 50, 0)",
-             item + "('percent', 'esx', 1, 1, 1, 1, 'ds-small', 10, 1)");
+        AddItem("gb", "esx", "VMWareActive, VMWareSelectedDS, VMWareLowerLimit, VMWareLimitUnit", 1, "ds-big", 50, 0);
+        AddItem("percent", "esx", "VMWareActive, VMWareSelectedDS, VMWareLowerLimit, VMWareLimitUnit", 1, "ds-small", 10, 1);
 
         AssertRun("gb", 100, "VMWare disk space >= lower limit - Host: esx - Datastore: ds-big - Available: 100 GB - Free: 60 GB - Limit: 50 GB");
         AssertRun("percent", 101, "VMWare disk space < lower limit - Host: esx - Datastore: ds-small - Available: 100 GB - Free: 5 GB - Limit: 10 %");

@@ -40,6 +40,19 @@ public class MosesTests
     }
 
     /// <summary>
+    /// Inserts a row into the table on the program's connection, the values bound as parameters in the
+    /// order of the columns.
+    /// </summary>
+    internal static void Insert(string table, string columns, params object[] values)
+    {
+        SQLiteCommand insert = new SQLiteCommand("INSERT INTO " + table + " (" + columns + ") VALUES (" +
+                                                 string.Join(", ", values.Select(v => "?")) + ")", DBQuery.GetInstance().Con);
+        foreach (object v in values)
+            insert.Parameters.Add(new SQLiteParameter { Value = v });
+        insert.ExecuteNonQuery();
+    }
+
+    /// <summary>
     /// Runs Program.Main on a UI thread and closes the main window as soon as it is idle.
     /// </summary>
     static void RunProgram()
