@@ -273,8 +273,8 @@ namespace Moses
                             noti.ShowText("Restore", "Restore successful done" + "\n\nApplication will restarted now", MessageBoxButtons.OK,
                                 MessageBoxIcon.Information);
 
-                            // The connection stays closed after a restore, so the process is
-                            // restarted to reopen the replaced file.
+                            // The process is restarted, so items and settings are read from the
+                            // restored file.
                             System.Windows.Forms.Application.Restart();
                             // Under Mono this dialog's loop takes the quit message, which leaves
                             // the main window's loop of the old process running; it ends here.
@@ -326,8 +326,8 @@ namespace Moses
             }
         }
         /// <summary>
-        /// The connection is closed and deliberately not reopened, because the caller restarts the
-        /// application on success.
+        /// The connection is closed around the copy and reopened on the restored file, so the checks
+        /// that run until the caller restarts the application on success can still write.
         /// </summary>
         private bool restore_DB_File(string backup_file)
         {
@@ -336,6 +336,7 @@ namespace Moses
                 dbq.CloseConnection();
                 // The chosen file replaces the live database file in place.
                 System.IO.File.Copy(backup_file, gs.DataBaseName, true);
+                dbq.OpenConnection();
 
                 return true;
             }
@@ -346,6 +347,7 @@ namespace Moses
                 SystemLog_ sysLog = SystemLog_.GetInstance();
 
                 sysLog.WriteSysLog("Backup Error", this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString());
+                dbq.OpenConnection();
                 return false;
             }
         }

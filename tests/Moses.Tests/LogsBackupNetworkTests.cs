@@ -210,7 +210,7 @@ public class LogsBackupNetworkTests
         // The Restore button restarts the program after this step, so the step is run alone.
         MethodInfo restore = typeof(FrmBackup).GetMethod("restore_DB_File", BindingFlags.NonPublic | BindingFlags.Instance);
         Assert.True((bool)restore.Invoke(frmBackup, new object[] { backup }));
-        DBQuery.GetInstance().OpenConnection();
+        Assert.Equal(System.Data.ConnectionState.Open, DBQuery.GetInstance().Con.State);
         Assert.Equal(new[] { "kept" }, Column("SELECT ItemName FROM T_Item"));
         Assert.Equal(new[] { "" }, Column("SELECT BackupPath FROM T_General"));
     }
