@@ -53,6 +53,11 @@ public class GridTests
 		Assert.False(grid.Z.Visible);
 		Assert.Equal(Color.Cornsilk.ToArgb(), grid.BackColor.ToArgb());
 		Assert.False(grid.ShouldSerialize());
+
+		// A null PE stands for the default until BackColor rebuilds it.
+		grid.PE = null;
+		Assert.False(grid.ShouldSerialize());
+		Assert.Equal(Color.Cornsilk.ToArgb(), grid.BackColor.ToArgb());
 	}
 
 	[Fact]

@@ -58,9 +58,11 @@ public class SeriesTests
 	}
 
 	[Fact]
-	public void MissingLabelColumnThrowsForNumericAndGivesEmptyLabelsForTime()
+	public void MissingLabelColumnGivesEmptyLabels()
 	{
-		Assert.Throws<ArgumentException>(() => new NumericSeries().DataBind(Table(), "Sales", "Nope"));
+		var s = new NumericSeries();
+		s.DataBind(Table(), "Sales", "Nope");
+		Assert.Equal(new[] { "", "", "" }, s.Points.Select(p => p.Label));
 		var t = new NumericTimeSeries();
 		t.DataBind(Table(), "When", "Sales", "Nope");
 		Assert.Equal(new[] { "", "", "" }, t.Points.Select(p => p.Label));

@@ -90,8 +90,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		protected virtual bool ShouldSerializePE()
 		{
 			// Persisted only when PE differs from the shared default, so an untouched grid plane
-			// adds nothing to the designer output.
-			return !PE.Match(DEFAULT_PE);
+			// adds nothing to the designer output. A null PE stands for the default, which
+			// BackColor rebuilds when it is next used.
+			return null != PE && !PE.Match(DEFAULT_PE);
 		}
 
 		/// <summary>

@@ -149,11 +149,10 @@ namespace Infragistics.UltraChart.Resources.Appearance
 					object value = dataTable.Rows[i][this.Data.ValueColumn];
 					string label = "";
 
-					if (this.Data.LabelColumn != null)
+					if (this.Data.LabelColumn != null && dataTable.Columns.Contains(this.Data.LabelColumn))
 					{
-						// Unlike NumericTimeSeries, there is no Columns.Contains check, so a
-						// LabelColumn absent from the table throws instead of yielding an empty
-						// label.
+						// As in NumericTimeSeries, a LabelColumn absent from the table gives an
+						// empty label.
 						label = dataTable.Rows[i][this.Data.LabelColumn].ToString();
 					}
 
