@@ -414,12 +414,13 @@ namespace Infragistics.Win.FormattedLinkLabel
             TextRenderingMode? textRenderingMode = ( null != info.Cache.EditInfo ) ? (TextRenderingMode?)info.Cache.EditInfo.Owner.GetTextRenderingMode( info.Cache.EditInfo.OwnerContext ) : null;
             VerifyNodeTextCache( font, textRenderingMode );
 
-            string text = this.Text;
-            if ( null == text || text.Length == 0 )
-                return;
-
             try
             {
+                // Inside the try, so that an owned font is disposed for an empty text too.
+                string text = this.Text;
+                if ( null == text || text.Length == 0 )
+                    return;
+
                 TextLayoutInfo textInfo = null;
 
                 bool ownerOwnsFont = null != this.nodeTextCache;
@@ -459,8 +460,11 @@ namespace Infragistics.Win.FormattedLinkLabel
                         if ( info.AffectsAvailableWidth( item ) )
                         {
                             // Setting textInfo to null sends control to the per-word branch below.
+                            // Disposing textInfo disposes a font it owns, so that branch takes the
+                            // node's font afresh.
                             textInfo.Dispose( );
                             textInfo = null;
+                            font = info.Cache.GetFont( this, out ownFont );
                         }
                     }			
                 }
@@ -924,11 +928,11 @@ namespace Infragistics.Win.FormattedLinkLabel
                 FontFamily fontFamily	= font.FontFamily;
                 int cellDescent		    = fontFamily.GetCellDescent( font.Style );
                 int cellAscent			= fontFamily.GetCellAscent ( font.Style );
-                int lineSpacing			= fontFamily.GetEmHeight   ( font.Style );
+                int lineSpacing			= fontFamily.GetLineSpacing( font.Style );
                 float pointHeight		= font.GetHeight(info.Cache.Graphics);
                 height					= (int)Math.Ceiling( pointHeight );
-                // Cell metrics are given in design units and are scaled by line height over em
-                // height. Example: height 16, descent 434, em 2048 gives ceil(3.39) = 4.
+                // Cell metrics are given in design units and are scaled by line height over line
+                // spacing. Example: height 16, descent 434, line spacing 2355 gives ceil(2.95) = 3.
                 descent					= (int)Math.Ceiling( pointHeight * cellDescent / lineSpacing );
                 ascent					= (int)Math.Ceiling( pointHeight * cellAscent  / lineSpacing );
             }
