@@ -795,9 +795,6 @@ namespace Moses
             
             try
             {
-                // Undoes quote doubling, so a stored WHERE a=''x'' runs as WHERE a='x'. A query
-                // that really needs two quotes in a row loses one.
-                qString = qString.Replace("''", "'");
                 // Only CRLF pairs are replaced. A lone LF or a tab stays in the text, and Trim
                 // removes spaces only.
                 qString = qString.Replace("\r\n", " "); // Remove any returns/lineFeeds
@@ -911,9 +908,7 @@ namespace Moses
                 OracleDataReader myReader = null;
                 OracleCommand myCommand = oraCon.CreateCommand();
                 
-                // Same clean-up as the other query methods: quote undoubling, CRLF to space, and
-                // trimming of spaces.
-                qString = qString.Replace("''", "'");
+                // Same clean-up as the other query methods: CRLF to space, and trimming of spaces.
                 qString = qString.Replace("\r\n", " ");
                 char[] charsToTrim = { ' ' };
                 qString = qString.Trim(charsToTrim);
@@ -948,7 +943,6 @@ namespace Moses
             
             try
             {
-                qString = qString.Replace("''", "'");
                 qString = qString.Replace("\r\n", " "); // Remove any returns/lineFeeds
                 char[] charsToTrim = { ' ' };
                 qString = qString.Trim(charsToTrim);            // Remove leading or trailing blanks
@@ -1057,7 +1051,6 @@ namespace Moses
             
             try
             {
-                qString = qString.Replace("''", "'");
                 qString = qString.Replace("\r\n", " "); // Remove any returns/lineFeeds
                 char[] charsToTrim = { ' ' };
                 qString = qString.Trim(charsToTrim); // Remove leading or trailing blanks
@@ -1092,7 +1085,6 @@ namespace Moses
                 SQLiteCommand myCommand = sqliteCon.CreateCommand();
 
                 // Trims no spaces.
-                qString = qString.Replace("''", "'");
                 qString = qString.Replace("\r\n", " ");
                 
                 myCommand.CommandText = qString;
@@ -1210,7 +1202,6 @@ namespace Moses
             
                 try
             {
-                qString = qString.Replace("''", "'");
                 qString = qString.Replace("\r\n", " "); // Remove any returns/lineFeeds
                 char[] charsToTrim = { ' ' };
                 qString = qString.Trim(charsToTrim);            // Remove leading or trailing blanks

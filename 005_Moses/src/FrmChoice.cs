@@ -86,7 +86,9 @@ namespace Moses
                 }
 
                 logEntries = GetcBoxLogNames(false);
-                log.DeleteLog("IN (" + logEntries);
+                // With no box checked the list is a lone quote, and there is nothing to delete.
+                if (logEntries.Length > 1)
+                    log.DeleteLog("IN (" + logEntries);
                 this.Dispose();
             }
         }

@@ -124,6 +124,7 @@ namespace Moses
             string oldMoreText = item.ItemMore;
             FrmMore s = new FrmMore(item);
             if (s.ShowDialog() == DialogResult.Cancel) item.ItemMore = oldMoreText;
+            s.Dispose();
         }
 
         /// <summary>
@@ -440,7 +441,7 @@ namespace Moses
                 case 2: // SQLite
                     tBoxSQLPort.Visible = false;
                     lblDBPort.Visible = false;
-                    tBoxSQLServerName.Visible = false; tBoxSQLUser.Visible = false; tBoxSQLServerName.Visible = false; tBoxSQLUser.Visible = false; lblSQLUser.Visible = false;
+                    lblSQLServerName.Visible = false; tBoxSQLUser.Visible = false; tBoxSQLServerName.Visible = false; tBoxSQLUser.Visible = false; lblSQLUser.Visible = false;
                     tBoxSQLDBName.Visible = false; tBoxSQLPwd.Visible = false; lblSQLDBName.Visible = false; lblSQLPwd.Visible = false;
                     lblSQLiteDBFile.Visible = true; tBoxSQLiteDBFile.Visible = true; btnSQLiteChooseFile.Visible = true;
                     break;
@@ -676,9 +677,9 @@ namespace Moses
                     ListViewItem listViewFound = null;
                     foreach (string s in array)
                     {
-                        // The search includes subitems and is a prefix match from index 0, so a
-                        // name that begins another service's name can select that one instead.
-                        listViewFound = listViewServices.FindItemWithText(s, true, 0, true);
+                        // The search includes subitems, where the names stand, and matches whole
+                        // names only, so a name that begins another service's name selects itself.
+                        listViewFound = listViewServices.FindItemWithText(s, true, 0, false);
                         if (listViewFound != null) listViewServices.Items[listViewFound.Index].Selected = true;
                     }
                 }

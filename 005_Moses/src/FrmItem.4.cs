@@ -410,15 +410,15 @@ namespace Moses
         private void tBoxSizeKB_TextChanged(object sender, System.EventArgs e)
         {
             double kb = 0;
-            if (tBoxSizeKB.Text.Length > 0)
+            if (double.TryParse(tBoxSizeKB.Text, out kb))
             {
-                kb = Convert.ToDouble(tBoxSizeKB.Text);
                 kb = kb / 1000;
                 tBoxSizeMB.Text = kb.ToString();
             }
             else
             {
-                // An empty KB box clears the MB box rather than showing 0.
+                // An empty KB box, or one that holds no number (a pasted lone sign or separator),
+                // clears the MB box rather than showing 0.
                 tBoxSizeMB.Text = "";
             }
         }
@@ -555,7 +555,9 @@ namespace Moses
                     if (Environment.Is64BitOperatingSystem)
                         lblBottomInfo.Text = "Note: On x64 systems, only x86 processes will be listed and checked";
 
-                    listViewProcess.Items.Clear();
+                    // Clear removes the columns as well as the rows, so the three columns are added
+                    // again below and not beside those of an earlier load.
+                    listViewProcess.Clear();
                     DataTable dt = item.GetDetailProcInfo();
 
                     lblNbrOfProc.Text = dt.Rows.Count.ToString() + " proc. found";
@@ -713,6 +715,7 @@ namespace Moses
                         }
                     }
                 }
+                e_.Dispose();
 
                 // With no matches, the grid stays unbound, since it was cleared above.
                 if (dt.Rows.Count > 0)

@@ -107,14 +107,14 @@ namespace Moses
 
         /// <summary>
         /// Runs the main query on database kind ItemMultiDataBase2 and binds the first table of the
-        /// result to the grid. The ds passed in is the help-query result and is replaced here. When
-        /// no branch runs or the connection fails, ds is still the help-query result, and that
-        /// result is what gets shown.
+        /// result to the grid. The ds passed in is the help-query result and is dropped here, so
+        /// when no branch runs or the connection fails, the grid stays empty.
         /// </summary>
         private void LoadQuery2(System.Data.DataSet ds)
         {
             dataGridSQLResult2.Columns.Clear();
             dataGridSQLResult2.DataSource = null;
+            ds = null;
 
             // Switches the flags from the help query to the main query before any dbq call.
             item.ItemMulti2 = 1;
@@ -624,9 +624,9 @@ namespace Moses
 
                 foreach (string s2 in str)
                 {
-                    // The search includes subitems and matches by prefix, so a name can select the
-                    // row of another datastore whose text starts with it.
-                    ddd = listViewVMWareDS.FindItemWithText(s2, true, 0, true);
+                    // Only the names, the items' own text, are searched, and whole names only, so
+                    // a name selects its own row and not one whose name or sizes start with it.
+                    ddd = listViewVMWareDS.FindItemWithText(s2, false, 0, false);
                     if (ddd != null)
                         listViewVMWareDS.Items[ddd.Index].Selected = true;
                 }

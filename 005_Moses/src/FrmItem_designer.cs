@@ -173,10 +173,11 @@ namespace Moses {
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="MouseEventArgs" /> instance containing the event data.</param>
         private void pBoxInfoPing_MouseClick(object sender, MouseEventArgs e) {
-            // Unlike InfoSplash, this FrmDescription is never disposed here. The first number
-            // picks which description to show, and the other two set the window size.
+            // The first number picks which description to show, and the other two set the window
+            // size.
             var n = new FrmDescription(1, 500, 200);
             n.ShowDialog();
+            n.Dispose();
         }
 
         /// <summary>
@@ -211,6 +212,7 @@ namespace Moses {
             // number, and the numbers must stay in step with what FrmDescription shows.
             var d = new FrmDescription(2, 530, 160);
             d.ShowDialog();
+            d.Dispose();
         }
 
         /// <summary>
@@ -241,6 +243,7 @@ namespace Moses {
             // further down by the SQL picture box.
             var d = new FrmDescription(4, 410, 170);
             d.ShowDialog();
+            d.Dispose();
         }
 
         /// <summary>
@@ -270,6 +273,7 @@ namespace Moses {
             // Number 3 belongs to the SQL check, shown in a 650 by 200 window.
             var d = new FrmDescription(3, 650, 200);
             d.ShowDialog();
+            d.Dispose();
         }
 
         /// <summary>
@@ -299,6 +303,7 @@ namespace Moses {
             // Number 5 belongs to the FTP check.
             var m = new FrmDescription(5, 570, 195);
             m.ShowDialog();
+            m.Dispose();
         }
 
         /// <summary>
@@ -328,6 +333,7 @@ namespace Moses {
             // Number 6 belongs to the file search.
             var m = new FrmDescription(6, 640, 180);
             m.ShowDialog();
+            m.Dispose();
         }
 
         /// <summary>
@@ -357,6 +363,7 @@ namespace Moses {
             // Number 7 belongs to the storage check.
             var m = new FrmDescription(7, 520, 160);
             m.ShowDialog();
+            m.Dispose();
         }
 
         /// <summary>
@@ -386,6 +393,7 @@ namespace Moses {
             // The process check uses 10, so 8 and 9 are not used anywhere in this file.
             var d = new FrmDescription(10, 540, 140);
             d.ShowDialog();
+            d.Dispose();
         }
   
         /// <summary>
@@ -414,6 +422,7 @@ namespace Moses {
             // The event check has no MouseLeave handler here, unlike the other picture boxes.
             var d = new FrmDescription(11, 510, 180);
             d.ShowDialog();
+            d.Dispose();
         }
 
         /// <summary>
@@ -445,6 +454,7 @@ namespace Moses {
             // 230.
             var d = new FrmDescription(12, 700, 230);
             d.ShowDialog();
+            d.Dispose();
         }
 
         /// <summary>
@@ -465,6 +475,7 @@ namespace Moses {
             // Number 13 belongs to the VMWare description.
             var d = new FrmDescription(13, 660, 250);
             d.ShowDialog();
+            d.Dispose();
         }
         #endregion
     }

@@ -132,12 +132,14 @@ namespace Moses
 
         /// <summary>
         /// Resolves the MAC address of an IPv4 host through ARP. Parse throws on text that is not
-        /// an IP address.
+        /// an IP address; an IPv6 address, which ARP does not serve, gives an empty string.
         /// </summary>
         private string RequestMACAddress(string IP)
         {
             // IP from GetHostEntry
             IPAddress dst = System.Net.IPAddress.Parse(IP);
+            if (dst.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
+                return "";
             // Buffer for the MAC address returned by SendArp
             byte[] macAddr = new byte[6];
             // Length for macAdd
@@ -302,8 +304,9 @@ namespace Moses
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // Dispose closes the form; btnClose is also the CancelButton, so Esc takes this path.
-            this.Dispose();
+            // Close raises FormClosing, which saves the position, size and credentials; btnClose is
+            // also the CancelButton, so Esc takes this path.
+            this.Close();
         }
     
         private void btnSearchNetwork_Click(object sender, EventArgs e)
@@ -424,6 +427,7 @@ namespace Moses
             {
                 Ping p = new Ping();
                 PingReply reply = p.Send(host);
+                p.Dispose();
 
                 if (reply.Status == IPStatus.Success)
                 {

@@ -817,25 +817,36 @@ namespace Moses
 
                 foreach (string s in services)
                 {
-                    // The service list is fetched again for every selected name, which means one
-                    // remote call per entry.
-                    ServiceController[] allServ = ServiceController.GetServices(this.itemHost);
-                    string allServName = "";
-
-                    foreach (ServiceController afservice in allServ)
+                    // A name the host does not list, or a host that cannot be reached, counts as
+                    // not running.
+                    try
                     {
-                        // The match is on the display name and is case-sensitive. The controller
-                        // then needs the internal ServiceName.
-                        if (s == afservice.DisplayName.ToString())
-                        {
-                            allServName = afservice.ServiceName.ToString();
-                            break;
-                        }
-                    }
+                        // The service list is fetched again for every selected name, which means
+                        // one remote call per entry.
+                        ServiceController[] allServ = ServiceController.GetServices(this.itemHost);
+                        string allServName = "";
 
-                    sc.ServiceName = allServName;
-                    sc.MachineName = this.itemHost;                    
-                    tState = sc.Status.ToString();
+                        foreach (ServiceController afservice in allServ)
+                        {
+                            // The match is on the display name and is case-sensitive. The
+                            // controller then needs the internal ServiceName.
+                            if (s == afservice.DisplayName.ToString())
+                            {
+                                allServName = afservice.ServiceName.ToString();
+                                break;
+                            }
+                        }
+
+                        sc.ServiceName = allServName;
+                        sc.MachineName = this.itemHost;                    
+                        tState = sc.Status.ToString();
+                    }
+                    catch (Exception ex)
+                    {
+                        tState = "";
+                        SystemLog_ sl = SystemLog_.GetInstance();
+                        sl.WriteSysLog(ex.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", Service=" + s);
+                    }
                     // serviceName is set before the code is assigned, because the mail and log
                     // text built from the setter read it.
                     serviceName = s;
@@ -973,7 +984,7 @@ namespace Moses
                     if (this.logErr == 1)
                     {
                         if (message == "")
-                            message = "NOT RUNNING Service: " + this.serviceName.Substring(0,serviceName.Length-13);
+                            message = "NOT RUNNING Service: " + this.serviceName;
 
                         l.LogMessageToDB(message, this.ItemName, this.itemHost);
                     }
@@ -1003,7 +1014,7 @@ namespace Moses
                     if (this.logSuc == 1)
                     {
                         if (message == "")
-                            message = "RUNNING Service: " + this.serviceName.Substring(0, serviceName.Length - 14);
+                            message = "RUNNING Service: " + this.serviceName;
 
                         l.LogMessageToDB(message, this.ItemName, this.itemHost);
                     }
@@ -2058,8 +2069,8 @@ namespace Moses
             if (this.searchFileSizeKB == "")
                 this.searchFileSizeKB = "0";
 
-            long tFileSizeKB = Convert.ToInt64(this.searchFileSizeKB);
-            bool isSizeSet = tFileSizeKB > 0;
+            long tFileSizeKB = 0;
+            bool isSizeSet = false;
             long tFileSize = 0;
             bool aboveLimit=false;
             DateTime fileChanged;
@@ -2071,6 +2082,8 @@ namespace Moses
             
             try
             {              
+                tFileSizeKB = Convert.ToInt64(this.searchFileSizeKB);
+                isSizeSet = tFileSizeKB > 0;
                 // The pattern is "*text*". An empty string therefore matches every file.
                 // AllDirectories includes all subfolders, and an unreadable folder aborts the
                 // whole search.

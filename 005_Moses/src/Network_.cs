@@ -56,15 +56,16 @@ namespace Moses
         }
         public void SaveObjectData()
         {
-            // The field itself is overwritten with the salted form, so after saving, Password no
-            // longer returns the plain text until LoadObjectData runs again. An empty password is
-            // stored as it is.
+            // The salted form is written, and the field then holds the plain text again, so a
+            // later save salts it once more from that. An empty password is stored as it is.
+            string plainPassword = password;
             if (password.Length > 0)
                 password = SaltPWDDo(password);
 
             // Delete then insert keeps at most one network row in the table.
             dbq.DeleteNetwork();
             dbq.InsertNetwork(this);
+            password = plainPassword;
         }
 
         #endregion

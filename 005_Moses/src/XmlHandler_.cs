@@ -36,8 +36,7 @@ namespace Moses
             return m_Instance;
         }
         /// <summary>
-        /// On failure the error is shown and logged and xReader keeps its previous value, null
-        /// before the first successful call.
+        /// On failure the error is shown and logged and xReader is null.
         /// </summary>
         private void InitXMLReader(string xmlFile)
         {
@@ -49,6 +48,7 @@ namespace Moses
             }
             catch (Exception e)
             {
+                xReader = null;
                 string msg = "ERROR initializing InitXMLReader:\n\nException Text:\n" + e;
                 noti.ShowText("XML-Error", msg, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SystemLog_ l = SystemLog_.GetInstance();
@@ -74,11 +74,13 @@ namespace Moses
         /// <summary>
         /// The reader is a shared field, so the read methods must not overlap. Matches at any depth
         /// and the last DoDBUpdate wins; its content must be an integer or this throws. With no
-        /// such element gs.DoDBUpdate is left unchanged.
+        /// such element, or when the file cannot be opened, gs.DoDBUpdate is left unchanged.
         /// </summary>
         public void SetDBUpdateFlagFromXML()
         {
             InitXMLReader("Settings.xml");
+            if (xReader == null)
+                return;
             while (xReader.Read())
             {
                 if (xReader.NodeType == XmlNodeType.Element && xReader.Name == "DoDBUpdate")
@@ -88,12 +90,15 @@ namespace Moses
         }
 
         /// <summary>
-        /// Returns an empty string when no NewVersionNbr element exists; the last one found wins.
+        /// Returns an empty string when no NewVersionNbr element exists or the file cannot be
+        /// opened; the last one found wins.
         /// </summary>
         public string GetNewVersionNbrFromXML()
         {
             string newVersion = "";
             InitXMLReader("Settings.xml");
+            if (xReader == null)
+                return newVersion;
             while (xReader.Read())
             {
                 if (xReader.NodeType == XmlNodeType.Element && xReader.Name == "NewVersionNbr")

@@ -117,6 +117,16 @@ public class CheckTests
         AssertRun("readonly", 31, "File NOT FOUND - SearchStr: log");
     }
 
+    [Fact]
+    public void AServiceThatCannotBeReadIsReportedNotRunning()
+    {
+        // Mono has no service control, so the service list cannot be read here.
+        WorkDir();
+        AddItem("svc", "127.0.0.1", "ServiceCheckActive, ServicesSelected", 1, "cron");
+
+        AssertRun("svc", 15, "NOT RUNNING Service: cron");
+    }
+
     /// <summary>
     /// A SQLite file with a table of orders, two of them open, for the SQL checks.
     /// </summary>

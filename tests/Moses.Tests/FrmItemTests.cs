@@ -74,6 +74,46 @@ public class FrmItemTests
     }
 
     [Fact]
+    public void TheFileSearchTestTakesASizeThatIsNoWholeNumber()
+    {
+        string dir = MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType, SearchFileActive, SearchFileString) VALUES ('files', 5, 1, 'log')");
+        string mb = null;
+
+        string shown = OnDialog(new Item_("files"), false, frm =>
+        {
+            Ctl<TextBox>(frm, "tBoxSearchDir").Text = dir;
+            // A pasted lone sign is no number yet.
+            Ctl<TextBox>(frm, "tBoxSizeKB").Text = "-";
+            mb = Ctl<TextBox>(frm, "tBoxSizeMB").Text;
+            Ctl<TextBox>(frm, "tBoxSizeKB").Text = "1.5";
+            Ctl<Button>(frm, "btnTestFileSearch").PerformClick();
+        });
+
+        Assert.Equal("", mb);
+        Assert.StartsWith("Error in Directory.GetFiles", shown);
+    }
+
+    [Fact]
+    public void TheVMwareTestSelectsTheSavedDatastoreByItsWholeName()
+    {
+        string dir = MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, VMWareActive, VMWareSelectedDS) VALUES ('esx', 10, 'esx', 1, 'ds-1')");
+        File.WriteAllText(Path.Combine(dir, "VimInventory.xml"), "<Inventory><Datacenter name='DC1'>" +
+            "<Datastore name='ds-10' capacity='107374182400' freeSpace='53687091200' />" +
+            "<Datastore name='ds-1' capacity='107374182400' freeSpace='53687091200' /></Datacenter></Inventory>");
+        Item_ item = new Item_("esx");
+        string[] selected = null;
+
+        OnDialog(item, false, frm =>
+        {
+            Ctl<Button>(frm, "btnVMWareTest").PerformClick();
+            selected = Ctl<ListView>(frm, "listViewVMWareDS").SelectedItems.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        });
+
+        Assert.Equal(new[] { "ds-1" }, selected);
+        Assert.Equal("ds-1", item.VMWareSelectedDS);
+    }
+
+    [Fact]
     public void AnEditedItemIsSavedInPlace()
     {
         MosesTests.WorkDir("INSERT INTO T_Item (ItemName, ItemType, ItemHost, ItemPingActive) VALUES ('router', 0, 'old-host', 1)");

@@ -249,6 +249,8 @@ public class LogsBackupNetworkTests
         network.Password = "pa55word";
         network.SaveObjectData();
         Assert.NotEqual("pa55word", Column("SELECT Password FROM T_Network").Single());
+        // A second save in the same session stores the same password.
+        network.SaveObjectData();
         bool pinged = false;
         string ip = null, status = null;
 
@@ -266,7 +268,8 @@ public class LogsBackupNetworkTests
             status = Ctl<System.Windows.Forms.Label>(frm, "lblNetworkConnectivity").Text;
             // With no host chosen, the event log is the local machine's.
             Ctl<TabControl>(frm, "tabControl").SelectedIndex = 1;
-            frm.Close();
+            // Close (Esc too) saves the credentials.
+            Ctl<Button>(frm, "btnClose").PerformClick();
         });
 
         Assert.Empty(shown);

@@ -101,6 +101,22 @@ public class MosesTests
 
         Assert.Equal("V1.03", gs.MosesVersionNbr);
         Assert.Equal("V0.99", Scalar("SELECT VersionNbr FROM T_General"));
+
+        // Without Settings.xml the start shows the error, keeps the flag and has no version.
+        File.Delete("Settings.xml");
+        // A new handler, as at the start of the program, has read no file before.
+        Type xml = typeof(FrmMoses).Assembly.GetType("Moses.XmlHandler_");
+        xml.GetField("m_Instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        object handler = xml.GetMethod("GetInstance").Invoke(null, null);
+        string version = null;
+        var shown = LogsBackupNetworkTests.OnForm(() => new Form(), f =>
+        {
+            xml.GetMethod("SetDBUpdateFlagFromXML").Invoke(handler, null);
+            version = (string)xml.GetMethod("GetNewVersionNbrFromXML").Invoke(handler, null);
+        });
+        Assert.Equal(2, shown.Count(s => s.StartsWith("ERROR initializing InitXMLReader")));
+        Assert.Equal(0, gs.DoDBUpdate);
+        Assert.Equal("", version);
     }
 
     [Fact]
