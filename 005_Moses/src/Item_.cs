@@ -2425,42 +2425,53 @@ namespace Moses
         /// </summary>
         public void ProcessCheck()
         {
-            var memberAccessPath = "SELECT Name,Caption,ProcessId,ExecutablePath FROM Win32_Process";
-            var theSelectQuery = new SelectQuery(memberAccessPath);
-            var dope = new ManagementScope("\\\\" + this.itemHost + "\\root\\CIMV2");
-            var theProcessSearcher = new ManagementObjectSearcher(dope, theSelectQuery);
-            var theProcessCollection = theProcessSearcher.Get();
-
-            if (this.ProcessSelected != "")
+            // A host that cannot be reached counts as the process not running.
+            try
             {
-                // The reset lets the 0 test below detect that no process matched.
-                itemErrCode = 0;
+                var memberAccessPath = "SELECT Name,Caption,ProcessId,ExecutablePath FROM Win32_Process";
+                var theSelectQuery = new SelectQuery(memberAccessPath);
+                var dope = new ManagementScope("\\\\" + this.itemHost + "\\root\\CIMV2");
+                var theProcessSearcher = new ManagementObjectSearcher(dope, theSelectQuery);
+                var theProcessCollection = theProcessSearcher.Get();
 
-                // On a 64-bit OS only processes for which IsWow64 reports true are compared.
-                if (Is64BitOS())
+                if (this.ProcessSelected != "")
                 {
-                    foreach (var item in theProcessCollection)
+                    // The reset lets the 0 test below detect that no process matched.
+                    itemErrCode = 0;
+
+                    // On a 64-bit OS only processes for which IsWow64 reports true are compared.
+                    if (Is64BitOS())
                     {
-                        var mo = (ManagementObject)item;
+                        foreach (var item in theProcessCollection)
+                        {
+                            var mo = (ManagementObject)item;
 
-                        if (mo["ExecutablePath"] != null)
-                            if (IsWow64(Convert.ToInt32(mo["ProcessId"])) && this.ProcessSelected.ToLower() == mo["ExecutablePath"].ToString().ToLower())
-                                ItemErrCode = 60;
+                            if (mo["ExecutablePath"] != null)
+                                if (IsWow64(Convert.ToInt32(mo["ProcessId"])) && this.ProcessSelected.ToLower() == mo["ExecutablePath"].ToString().ToLower())
+                                    ItemErrCode = 60;
+                        }
                     }
-                }
-                else
-                {
-                    foreach (var item in theProcessCollection)
+                    else
                     {
-                        var mo = (ManagementObject)item;
+                        foreach (var item in theProcessCollection)
+                        {
+                            var mo = (ManagementObject)item;
 
-                        if (mo["ExecutablePath"] != null)
-                            if (this.ProcessSelected.ToLower() == mo["ExecutablePath"].ToString().ToLower())
-                                ItemErrCode = 60;
+                            if (mo["ExecutablePath"] != null)
+                                if (this.ProcessSelected.ToLower() == mo["ExecutablePath"].ToString().ToLower())
+                                    ItemErrCode = 60;
+                        }
                     }
-                }
 
-                if (itemErrCode == 0)
+                    if (itemErrCode == 0)
+                        ItemErrCode = 61;
+                }
+            }
+            catch (Exception ex)
+            {
+                SystemLog_ sl = SystemLog_.GetInstance();
+                sl.WriteSysLog(ex.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", Host=" + itemHost);
+                if (this.ProcessSelected != "")
                     ItemErrCode = 61;
             }
         }//Dom       

@@ -118,13 +118,15 @@ public class CheckTests
     }
 
     [Fact]
-    public void AServiceThatCannotBeReadIsReportedNotRunning()
+    public void AServiceOrProcessThatCannotBeReadIsReportedNotRunning()
     {
-        // Mono has no service control, so the service list cannot be read here.
+        // Mono has no service control and no WMI, so neither list can be read here.
         WorkDir();
         AddItem("svc", "127.0.0.1", "ServiceCheckActive, ServicesSelected", 1, "cron");
+        AddItem("proc", "127.0.0.1", "ProcessCheckActive, ProcessSelected", 1, "/usr/sbin/cron");
 
         AssertRun("svc", 15, "NOT RUNNING Service: cron");
+        AssertRun("proc", 61, "NOT RUNNING process: /usr/sbin/cron");
     }
 
     /// <summary>
