@@ -459,6 +459,7 @@ namespace Moses
                             FrmTxtSplash frm = new FrmTxtSplash("Query", prevStr, "Query length: " + prevStr.Length.ToString(),
                                 "Number of expressions in help-query: " + cnt.ToString());
                             frm.ShowDialog();
+                            frm.Dispose();
                         }
                         else
                         {
@@ -487,6 +488,7 @@ namespace Moses
             {
                 tBoxSQLQuery1.Text = frm.TBoxText;
             }
+            frm.Dispose();
         }
 
         private void pBoxEditHQ_MouseLeave(object sender, EventArgs e)
@@ -507,6 +509,7 @@ namespace Moses
             {
                 tBoxSQLQuery2.Text = frm.TBoxText;
             }
+            frm.Dispose();
         }
 
         private void pBoxEditMQ_MouseMove(object sender, MouseEventArgs e)

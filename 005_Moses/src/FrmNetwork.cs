@@ -111,8 +111,11 @@ namespace Moses
                             else
                                 returnResult += domainOrWorkStation.Name + @"/" + childList.Name + ";";
                         }
+                        childList.Dispose();
                     }
+                    domainOrWorkStation.Dispose();
                 }
+                netDomain.Dispose();
 
                 // Drops the trailing separator so that splitting in btnSearchNetwork_Click yields
                 // no empty last element.
@@ -183,8 +186,8 @@ namespace Moses
             if (space.Length > 0)
             {
                 // Parse space
-                string[] sizeData = space.Split(";".ToCharArray());
-                // Each ';'-separated piece becomes one list line.
+                string[] sizeData = space.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                // Each ';'-separated piece becomes one list line; the trailing ';' adds none.
                 listBoxDetailDrive.Items.AddRange(sizeData);
             }
         }
@@ -268,6 +271,7 @@ namespace Moses
                             }
                         }
                     }
+                    eventLog.Dispose();
 
                     // With no matching rows the grid stays unbound, because its DataSource was set
                     // to null above.
@@ -506,6 +510,8 @@ namespace Moses
                     result += "Disk Size(GB):\t" + spaceCheckDiskSize.ToString() + ";";
                     result += "Free Space(GB):\t" + spaceCheckFreeSpace.ToString() + ";";
                 }
+                queryCollection.Dispose();
+                searcher.Dispose();
             }
             catch (Exception ex)
             {

@@ -1493,9 +1493,9 @@ namespace Moses
         {
             string strLine="";
             
+            StreamWriter objStreamWriter = null;
             try
             {
-                StreamWriter objStreamWriter;
                 // An existing temporary file is appended to, so leftovers from an earlier failed
                 // run end up in the attachment.
                 if (File.Exists(filePath))
@@ -1541,6 +1541,7 @@ namespace Moses
             }
             catch (Exception e)
             {
+                if (objStreamWriter != null) objStreamWriter.Close();
                 noti.ShowText("StreamWriter Error MSSQL", e.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SystemLog_ sl = SystemLog_.GetInstance();
                 sl.WriteSysLog("StreamWriter Error MSSQL: " + e.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", AttachmentPath=" + filePathAttachment);
@@ -1554,9 +1555,9 @@ namespace Moses
         {
             string strLine = "";            
 
+            StreamWriter objStreamWriter = null;
             try
             {
-                StreamWriter objStreamWriter;
                 if (File.Exists(filePath))
                     objStreamWriter = File.AppendText(filePath);
                 else
@@ -1595,6 +1596,7 @@ namespace Moses
             }
             catch (Exception e)
             {
+                if (objStreamWriter != null) objStreamWriter.Close();
                 noti.ShowText("StreamWriter Error Oracle", e.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SystemLog_ sl = SystemLog_.GetInstance();
                 sl.WriteSysLog("StreamWriter Error Oracle: " + e.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", AttachmentPath=" + filePathAttachment);
@@ -1608,9 +1610,9 @@ namespace Moses
         {
             string strLine = "";
 
+            StreamWriter objStreamWriter = null;
             try
             {
-                StreamWriter objStreamWriter;
                 if (File.Exists(filePath))
                     objStreamWriter = File.AppendText(filePath);
                 else
@@ -1649,6 +1651,7 @@ namespace Moses
             }
             catch (Exception e)
             {
+                if (objStreamWriter != null) objStreamWriter.Close();
                 noti.ShowText("StreamWriter Error SQLite", e.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SystemLog_ sl = SystemLog_.GetInstance();
                 sl.WriteSysLog("StreamWriter Error SQLite: " + e.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", FilePath=" + filePathAttachment);
@@ -1662,9 +1665,9 @@ namespace Moses
         {
             string strLine = "";
 
+            StreamWriter objStreamWriter = null;
             try
             {
-                StreamWriter objStreamWriter;
                 if (File.Exists(filePath))
                     objStreamWriter = File.AppendText(filePath);
                 else
@@ -1703,6 +1706,7 @@ namespace Moses
             }
             catch (Exception e)
             {
+                if (objStreamWriter != null) objStreamWriter.Close();
                 noti.ShowText("StreamWriter Error MySQL", e.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SystemLog_ sl = SystemLog_.GetInstance();
                 sl.WriteSysLog("StreamWriter Error MySQL: " + e.Message, this, System.Reflection.MethodBase.GetCurrentMethod().Name.ToString() + ", FilePath=" + filePathAttachment);
@@ -2581,10 +2585,9 @@ namespace Moses
                 objAllEvents = objEventLog.Entries;
                 tCountAll = objAllEvents.Count;
 
-                // The loop runs from newest to oldest and stops before index 0, so the oldest
-                // entry is never examined. It does not stop at the cutoff either, so the whole log
-                // is read.
-                for (int i = tCountAll - 1; i > 0; i--)
+                // The loop runs from newest to oldest down to index 0. It does not stop at the
+                // cutoff, so the whole log is read.
+                for (int i = tCountAll - 1; i >= 0; i--)
                 {
                     EventLogEntry foundEvent = objAllEvents[i];
 
@@ -2604,6 +2607,7 @@ namespace Moses
                         }
                     }
                 }
+                objEventLog.Dispose();
 
                 if (tCountFound > 0)
                     ItemErrCode = 70;

@@ -81,12 +81,18 @@ namespace Moses
             InitXMLReader("Settings.xml");
             if (xReader == null)
                 return;
-            while (xReader.Read())
+            try
             {
-                if (xReader.NodeType == XmlNodeType.Element && xReader.Name == "DoDBUpdate")
-                    gs.DoDBUpdate = xReader.ReadElementContentAsInt();
+                while (xReader.Read())
+                {
+                    if (xReader.NodeType == XmlNodeType.Element && xReader.Name == "DoDBUpdate")
+                        gs.DoDBUpdate = xReader.ReadElementContentAsInt();
+                }
             }
-            xReader.Close();
+            finally
+            {
+                xReader.Close();
+            }
         }
 
         /// <summary>
